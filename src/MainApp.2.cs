@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -10,7 +11,17 @@ namespace DataManager
     {
         public WorkInfo wInfo;
         public string[] pLang;
-        public ManageDB mDB;
+        public string[] sLang;
+        public DataTable uinfoDT;
+        public int usbStatus;
+        private string rec_data = "";
+        private bool DT_Con;
+        private bool sdType;
+        // The table adapters open the databases these strings name.
+        public static string sbCon;
+        public static string adbCon;
+        private int tbNew, itNew, imNew, exeNew, lockNew, trNew, eleNew, e5New;
+        private ManageUser mUser;
 
         /// <summary>
         /// Reads only the first line to pick the parser; each parser reopens the file and reads it

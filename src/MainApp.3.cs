@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Linq;
 using UsbLibrary;
-using Cryptography;
 
 namespace DataManager
 {

@@ -23,7 +23,7 @@ namespace DataManager
             // This index walks the time, type, dong and ho arrays in step with idm, so each of
             // them needs at least idm.Length entries.
             int iCnt = 0;
-            DataManager.QuaraRexDataSetTableAdapters.EventsTableAdapter EvAd = new DataManager.QuaraRexDataSetTableAdapters.EventsTableAdapter();
+            DataManager.SBDataDataSetTableAdapters.EventsTableAdapter EvAd = new DataManager.SBDataDataSetTableAdapters.EventsTableAdapter();
             EvAd.Connection.Open();
 
             // All inserts run inside one explicit transaction on this connection, so a file's
@@ -95,9 +95,9 @@ namespace DataManager
             //LOCK ID 설정
             if (mDB.GetLocks(wInfo.aptID, lSN, 3) == null)             //lock  locks
             {
-                DataManager.QuaraRexDataSetTableAdapters.LocksTableAdapter LAd = new DataManager.QuaraRexDataSetTableAdapters.LocksTableAdapter();
-                DataManager.QuaraRexDataSet.LocksDataTable LckTb = mDB.GetLocks_LockIT();
-                DataManager.QuaraRexDataSet.LocksRow LckRw = LckTb.NewLocksRow();
+                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter LAd = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
+                DataManager.SBDataDataSet.LocksDataTable LckTb = mDB.GetLocks_LockIT();
+                DataManager.SBDataDataSet.LocksRow LckRw = LckTb.NewLocksRow();
                 LckRw.aID = wInfo.aptID;
                 LckRw.lSN = lSN;
                 LckRw.lType = 3;
@@ -111,9 +111,9 @@ namespace DataManager
             // 스토리지 추가
             if (mDB.GetStorage(lockid, sEname) != null) return;           //같은 리더기 내에 동일한 스토리지 충돌
 
-            DataManager.QuaraRexDataSet.StoragesDataTable StgTb = mDB.GetStorage(lockid);
-            DataManager.QuaraRexDataSet.StoragesRow StgRw = StgTb.NewStoragesRow();
-            DataManager.QuaraRexDataSetTableAdapters.StoragesTableAdapter StgAd = new DataManager.QuaraRexDataSetTableAdapters.StoragesTableAdapter();
+            DataManager.SBDataDataSet.StoragesDataTable StgTb = mDB.GetStorage(lockid);
+            DataManager.SBDataDataSet.StoragesRow StgRw = StgTb.NewStoragesRow();
+            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter StgAd = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
 
             StgRw.stName = sEname;
             StgRw.lID = lockid;
@@ -163,7 +163,7 @@ namespace DataManager
             // This index keeps time and type aligned with idm, so both need at least idm.Length
             // entries.
             int iCnt = 0;
-            DataManager.QuaraRexDataSetTableAdapters.EventsTableAdapter EvAd = new DataManager.QuaraRexDataSetTableAdapters.EventsTableAdapter();
+            DataManager.SBDataDataSetTableAdapters.EventsTableAdapter EvAd = new DataManager.SBDataDataSetTableAdapters.EventsTableAdapter();
             EvAd.Connection.Open();
 
             // All inserts share one transaction that is committed after the loop.
@@ -229,9 +229,9 @@ namespace DataManager
             //LOCK ID 설정
             if (mDB.GetLocks(wInfo.aptID, lSN, 5) == null)             //lock  locks
             {
-                DataManager.QuaraRexDataSetTableAdapters.LocksTableAdapter LAd = new DataManager.QuaraRexDataSetTableAdapters.LocksTableAdapter();
-                DataManager.QuaraRexDataSet.LocksDataTable LckTb = mDB.GetLocks_Ele();
-                DataManager.QuaraRexDataSet.LocksRow LckRw = LckTb.NewLocksRow();
+                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter LAd = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
+                DataManager.SBDataDataSet.LocksDataTable LckTb = mDB.GetLocks_Ele();
+                DataManager.SBDataDataSet.LocksRow LckRw = LckTb.NewLocksRow();
                 LckRw.aID = wInfo.aptID;
                 LckRw.lSN = lSN;
                 LckRw.lType = 5;
@@ -244,9 +244,9 @@ namespace DataManager
             // 스토리지 추가
             if (mDB.GetStorage(lockid, sEname) != null) return;           //같은 리더기 내에 동일한 스토리지 충돌
 
-            DataManager.QuaraRexDataSet.StoragesDataTable StgTb = mDB.GetStorage(lockid);
-            DataManager.QuaraRexDataSet.StoragesRow StgRw = StgTb.NewStoragesRow();
-            DataManager.QuaraRexDataSetTableAdapters.StoragesTableAdapter StgAd = new DataManager.QuaraRexDataSetTableAdapters.StoragesTableAdapter();
+            DataManager.SBDataDataSet.StoragesDataTable StgTb = mDB.GetStorage(lockid);
+            DataManager.SBDataDataSet.StoragesRow StgRw = StgTb.NewStoragesRow();
+            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter StgAd = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
 
             StgRw.stName = sEname;
             StgRw.lID = lockid;
@@ -302,7 +302,7 @@ namespace DataManager
         private void Ele_EveAdd(int lid, int stid, string[] idm, string[] time, string[] type, string[] ploor)
         {
             int iCnt = 0;
-            DataManager.QuaraRexDataSetTableAdapters.EventsTableAdapter EvAd = new DataManager.QuaraRexDataSetTableAdapters.EventsTableAdapter();
+            DataManager.SBDataDataSetTableAdapters.EventsTableAdapter EvAd = new DataManager.SBDataDataSetTableAdapters.EventsTableAdapter();
             EvAd.Connection.Open();
 
             // All inserts share one transaction that is committed after the loop.
@@ -365,9 +365,9 @@ namespace DataManager
             //LOCK ID 설정
             if (mDB.GetLocks(wInfo.aptID, lSN, 7) == null)             //lock  locks
             {
-                DataManager.QuaraRexDataSetTableAdapters.LocksTableAdapter LAd = new DataManager.QuaraRexDataSetTableAdapters.LocksTableAdapter();
-                DataManager.QuaraRexDataSet.LocksDataTable LckTb = mDB.GetLocks_E5000();
-                DataManager.QuaraRexDataSet.LocksRow LckRw = LckTb.NewLocksRow();
+                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter LAd = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
+                DataManager.SBDataDataSet.LocksDataTable LckTb = mDB.GetLocks_E5000();
+                DataManager.SBDataDataSet.LocksRow LckRw = LckTb.NewLocksRow();
                 LckRw.aID = wInfo.aptID;
                 LckRw.lSN = lSN;
                 LckRw.lType = 7;
@@ -380,9 +380,9 @@ namespace DataManager
             // 스토리지 추가
             if (mDB.GetStorage(lockid, sEname) != null) return;           //같은 리더기 내에 동일한 스토리지 충돌
 
-            DataManager.QuaraRexDataSet.StoragesDataTable StgTb = mDB.GetStorage(lockid);
-            DataManager.QuaraRexDataSet.StoragesRow StgRw = StgTb.NewStoragesRow();
-            DataManager.QuaraRexDataSetTableAdapters.StoragesTableAdapter StgAd = new DataManager.QuaraRexDataSetTableAdapters.StoragesTableAdapter();
+            DataManager.SBDataDataSet.StoragesDataTable StgTb = mDB.GetStorage(lockid);
+            DataManager.SBDataDataSet.StoragesRow StgRw = StgTb.NewStoragesRow();
+            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter StgAd = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
 
             StgRw.stName = sEname;
             StgRw.lID = lockid;
@@ -426,7 +426,7 @@ namespace DataManager
         private void E5_EveAdd(int lid, int stid, string[] idm, string[] time, string[] type)
         {
             int iCnt = 0;
-            DataManager.QuaraRexDataSetTableAdapters.EventsTableAdapter EvAd = new DataManager.QuaraRexDataSetTableAdapters.EventsTableAdapter();
+            DataManager.SBDataDataSetTableAdapters.EventsTableAdapter EvAd = new DataManager.SBDataDataSetTableAdapters.EventsTableAdapter();
             EvAd.Connection.Open();
 
             // All inserts share one transaction that is committed after the loop.
@@ -616,10 +616,10 @@ namespace DataManager
             wInfo.eventID = 0;
             // All four queries use the same lockID, and each branch below fills only its own tab's
             // controls.
-            DataManager.QuaraRexDataSet.LocksRow Lcs = mDB.GetLockOne(wInfo.lockID);         //locks get rowdata one 함수
-            DataManager.QuaraRexDataSet.UserLinkLockDataTable Ull = mDB.GetUll(wInfo.lockID); //UserLinktLock> TableAdapter
-            DataManager.QuaraRexDataSet.StoragesDataTable Stgs = mDB.GetStorage(wInfo.lockID);//storages
-            DataManager.QuaraRexDataSet.EventsDataTable Evt = mDB.GetEventLock(wInfo.lockID);   //Events EventLock.TableData
+            DataManager.SBDataDataSet.LocksRow Lcs = mDB.GetLockOne(wInfo.lockID);         //locks get rowdata one 함수
+            DataManager.SBDataDataSet.UserLinkLockDataTable Ull = mDB.GetUll(wInfo.lockID); //UserLinktLock> TableAdapter
+            DataManager.SBDataDataSet.StoragesDataTable Stgs = mDB.GetStorage(wInfo.lockID);//storages
+            DataManager.SBDataDataSet.EventsDataTable Evt = mDB.GetEventLock(wInfo.lockID);   //Events EventLock.TableData
             // Each case shows the user count against the reader's capacity and turns it red once
             // the count reaches that capacity.
             switch (wInfo.workType)

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using System.IO;                        //移入FilTranser Class
-using CalleNia;
 using DataManager.SBDataDataSetTableAdapters;
 
 namespace DataManager

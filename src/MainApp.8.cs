@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using DataManager.QuaraRexDataSetTableAdapters;
+using DataManager.SBDataDataSetTableAdapters;
 
 namespace DataManager {
     public partial class MainApp : System.Windows.Forms.Form {

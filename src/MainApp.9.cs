@@ -299,7 +299,7 @@ namespace DataManager
 			}
 			// A relay is added only when no E5000 with this serial exists in the current complex.
 			// Otherwise the existing one is selected.
-			if( mDB.GetLocks(wInfo.aptID, strLNo, ((long)enLock.E5000)) == null)
+			if( mDB.GetLocks(wInfo.aptID, strLNo, ((int)enLock.E5000)) == null)
 			{
 				SBDataDataSet.LocksDataTable dt = mDB.GetLocks_E5000();
 				SBDataDataSet.LocksRow dr = dt.NewLocksRow();
@@ -314,7 +314,7 @@ namespace DataManager
 			}
 			// The relay is looked up again after the insert to get its database-generated lID. The
 			// list uses this as each item's Name.
-			string strLID = mDB.GetLocks(wInfo.aptID, strLNo, ((long)enLock.E5000)).lID.ToString();
+			string strLID = mDB.GetLocks(wInfo.aptID, strLNo, ((int)enLock.E5000)).lID.ToString();
 			e5_lst_Sn.Items.Clear();
             SBDataDataSet.LocksDataTable tbl = mDB.GetLocks_E5000(wInfo.aptID);
             foreach (SBDataDataSet.LocksRow r in tbl)

@@ -315,12 +315,12 @@ namespace DataManager
         /// </summary>
         private void TB_cDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
             // The building name comes from the lock row's aID, cast to int for GetApt. The serial
             // number also comes from the lock row; the entries themselves come from the grid.
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
 
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             // The grid's row count sets both the printed entry count and the array size, so the
             // printout shows what the grid holds at this moment.
@@ -560,9 +560,9 @@ namespace DataManager
         /// </summary>
         private void TB_eDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             // Row count of the event grid, not the card grid, so card and event printouts can show
             // different counts.
@@ -768,10 +768,10 @@ namespace DataManager
         /// </summary>
         private void IT_cDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
 
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             // Row count from itu_grid sets both the array size and the printed count.
             int rowCount = main.itu_grid.Rows.Count;
@@ -958,9 +958,9 @@ namespace DataManager
         /// </summary>
         private void IT_eDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             int rowCount = main.ite_grid.Rows.Count;
 
@@ -1157,10 +1157,10 @@ namespace DataManager
         /// </summary>
         private void EXE_cDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
 
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             int rowCount = main.exeu_grid.Rows.Count;
 
@@ -1356,9 +1356,9 @@ namespace DataManager
         /// </summary>
         private void EXE_eDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             int rowCount = main.exee_grid.Rows.Count;
 
@@ -1553,10 +1553,10 @@ namespace DataManager
         /// </summary>
         private void LOCK_cDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
 
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             int rowCount = main.locku_grid.Rows.Count;
 
@@ -1745,9 +1745,9 @@ namespace DataManager
         /// </summary>
         private void LOCK_eDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             int rowCount = main.locke_grid.Rows.Count;
 
@@ -1941,10 +1941,10 @@ namespace DataManager
         /// </summary>
         private void TR_cDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
 
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             int rowCount = main.tru_grid.Rows.Count;
 
@@ -2145,9 +2145,9 @@ namespace DataManager
         /// </summary>
         private void TR_eDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             int rowCount = main.tre_grid.Rows.Count;
 
@@ -2365,10 +2365,10 @@ namespace DataManager
         /// </summary>
         private void ELE_cDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
 
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             int rowCount = main.eleu_grid.Rows.Count;
 
@@ -2570,9 +2570,9 @@ namespace DataManager
         /// </summary>
         private void ELE_eDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             int rowCount = main.elee_grid.Rows.Count;
 
@@ -2776,10 +2776,10 @@ namespace DataManager
         /// </summary>
         private void IM_cDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
 
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             int rowCount = main.imu_grid.Rows.Count;
 
@@ -2968,9 +2968,9 @@ namespace DataManager
         /// </summary>
         private void IM_eDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             int rowCount = main.ime_grid.Rows.Count;
 
@@ -3164,10 +3164,10 @@ namespace DataManager
         /// </summary>
         private void E5_cDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
 
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             int rowCount = main.e5u_grid.Rows.Count;
 
@@ -3366,9 +3366,9 @@ namespace DataManager
         /// </summary>
         private void E5_eDataSet()
         {
-            QuaraRexDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
-            QuaraRexDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
-            QuaraRexDataSet.UllDataTable ull_tb = main.mDB.GetUll(LockID);
+            SBDataDataSet.LocksRow lock_row = main.mDB.GetLockOne(LockID);
+            SBDataDataSet.AptRow ap_row = main.mDB.GetApt((int)lock_row.aID);
+            SBDataDataSet.UserLinkLockDataTable ull_tb = main.mDB.GetUll(LockID);
 
             int rowCount = main.e5e_grid.Rows.Count;
 
