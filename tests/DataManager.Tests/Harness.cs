@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DataManager;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DataManager.Tests
+{
+    /// <summary>
+    /// Runs WinForms work on one STA thread shared by every test, answers the modal dialogs the
+    /// program opens, and gives each test fresh copies of the shipped databases.
+    /// </summary>
+    public static class Harness
+    {
+        static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
+        // Under dotnet test the program's folder (Application.StartupPath) is the test host's, so
+        // the run-time files the build put beside the tests are laid out there too.
+        static readonly string dir = Application.StartupPath;
+        static readonly string output = Path.GetDirectoryName(new Uri(typeof(Harness).Assembly.CodeBase).LocalPath);
+        static readonly string pristine = Path.Combine(Path.GetTempPath(), "dm-pristine-" + Guid.NewGuid().ToString("N"));
+
+        /// <summary>Texts of the message boxes answered since the last Fresh().</summary>
+        public static List<string> Messages = new List<string>();
+        /// <summary>What message boxes are answered with.</summary>
+        public static DialogResult Reply = DialogResult.Yes;
+        static readonly List<KeyValuePair<Type, Action<Form>>> answers = new List<KeyValuePair<Type, Action<Form>>>();
+
+        static Harness()
+        {
+            Directory.CreateDirectory(pristine);
+            foreach (string f in new[] { "SBData.db", "AData.db" })
+                File.Copy(Path.Combine(output, "DataBase", f), Path.Combine(pristine, f));
+            Directory.CreateDirectory(Path.Combine(dir, "DataBase"));
+            Directory.CreateDirectory(Path.Combine(dir, "image"));
+            foreach (string f in new[] { "sLang.lng", "pLang.lng", Path.Combine("image", "noimage.png") })
+                File.Copy(Path.Combine(output, f), Path.Combine(dir, f), true);
+            Thread t = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => AnswerOpenForms();
+                timer.Start();
+                foreach (Action a in queue.GetConsumingEnumerable()) a();
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.IsBackground = true;
+            t.Start();
+        }
+
+        /// <summary>Fresh databases beside the program, where MainApp.initDlg points the adapters.</summary>
+        public static void Fresh()
+        {
+            SQLiteConnection.ClearAllPools();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            foreach (string f in new[] { "SBData.db", "AData.db" })
+                File.Copy(Path.Combine(pristine, f), Path.Combine(dir, "DataBase", f), true);
+            MainApp.sbCon = "Data Source = " + Path.Combine(dir, "DataBase", "SBData.db");
+            MainApp.adbCon = "Data Source = " + Path.Combine(dir, "DataBase", "AData.db");
+            foreach (string f in Directory.GetFiles(Path.Combine(dir, "image"), "*p.png")) File.Delete(f);
+            Messages.Clear();
+            Reply = DialogResult.Yes;
+            answers.Clear();
+        }
+
+        public static void Ui(Action action)
+        {
+            Exception error = null;
+            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            {
+                queue.Add(() =>
+                {
+                    try { action(); }
+                    catch (Exception ex) { error = ex; }
+                    finally { done.Set(); }
+                });
+                Assert.True(done.Wait(TimeSpan.FromMinutes(2)), "UI work did not finish");
+            }
+            if (error != null) throw new Exception("UI work failed", error);
+        }
+
+        /// <summary>Answers the next shown form of type T with the given action.</summary>
+        public static void Answer<T>(Action<T> act) where T : Form
+        {
+            answers.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
+        }
+
+        static void AnswerOpenForms()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.Visible || !f.Modal) continue;
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                    f.DialogResult = Reply;
+                    continue;
+                }
+                int i = answers.FindIndex(a => a.Key == f.GetType());
+                if (i < 0) continue;
+                Action<Form> act = answers[i].Value;
+                answers.RemoveAt(i);
+                // Posted, not run here: a timer does not tick again while its Tick runs, and the
+                // answer may open a message box that needs answering too.
+                f.BeginInvoke(act, f);
+            }
+        }
+
+        public static T Get<T>(object o, string name) where T : Control
+        {
+            return (T)((Control)o).Controls.Find(name, true).Single();
+        }
+
+        public static object Field(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        public static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+        }
+
+        public static void Click(object o, string button)
+        {
+            object c = Field(o, button);
+            if (c is ToolStripItem) ((ToolStripItem)c).PerformClick();
+            else ((Button)c).PerformClick();
+        }
+
+        /// <summary>Starts the main window as Program.Main does and logs in with the given password.</summary>
+        public static MainApp Start(string password = "admin1")
+        {
+            MainApp app = new MainApp();
+            Answer<Login>(l =>
+            {
+                Get<TextBox>(l, "text_pw").Text = password;
+                Get<Button>(l, "btn_ok").PerformClick();
+            });
+            app.Show();
+            return app;
+        }
+
+        public static void Close(MainApp app)
+        {
+            ((Form)Field(app, "mUser")).Dispose();
+            app.Dispose();
+        }
+    }
+}
