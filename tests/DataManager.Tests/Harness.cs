@@ -148,6 +148,48 @@ namespace DataManager.Tests
             return app;
         }
 
+        /// <summary>Starts the program with one complex in the database and chooses it in the combo.</summary>
+        public static MainApp StartWithComplex(string name = "Sakura")
+        {
+            Sql("insert into Apt(aName) values('" + name + "')");
+            MainApp app = Start();
+            ((ToolStripComboBox)Field(app, "menu_Combo")).SelectedIndex = 1;
+            return app;
+        }
+
+        /// <summary>File > Open with these files chosen in the dialog.</summary>
+        public static void Import(MainApp app, params string[] paths)
+        {
+            OpenFileDialog dlg = (OpenFileDialog)Field(app, "openFileDialog1");
+            typeof(FileDialog).GetField("fileNames", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dlg, paths);
+            Call(app, "fileDivision");
+        }
+
+        public static void Sql(string text)
+        {
+            using (SQLiteConnection c = new SQLiteConnection(MainApp.sbCon))
+            {
+                c.Open();
+                new SQLiteCommand(text, c).ExecuteNonQuery();
+            }
+        }
+
+        public static System.Data.DataTable Query(string text)
+        {
+            System.Data.DataTable t = new System.Data.DataTable();
+            using (SQLiteConnection c = new SQLiteConnection(MainApp.sbCon))
+            {
+                new SQLiteDataAdapter(text, c).Fill(t);
+            }
+            return t;
+        }
+
+        /// <summary>The rows of a query as "a|b|c" strings, for compact assertions.</summary>
+        public static string[] Rows(string text)
+        {
+            return Query(text).Rows.Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+        }
+
         public static void Close(MainApp app)
         {
             ((Form)Field(app, "mUser")).Dispose();

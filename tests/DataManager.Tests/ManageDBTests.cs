@@ -1,25 +1,16 @@
-using System.Data.SQLite;
 using System.Linq;
 using DataManager;
 using Xunit;
+using static DataManager.Tests.Harness;
 
 namespace DataManager.Tests
 {
     public class ManageDBTests
     {
-        static void Sql(string text)
-        {
-            using (SQLiteConnection c = new SQLiteConnection(MainApp.sbCon))
-            {
-                c.Open();
-                new SQLiteCommand(text, c).ExecuteNonQuery();
-            }
-        }
-
         [Fact]
         public void LookupsReturnNullOnNoMatchAndOnSeveral()
         {
-            Harness.Fresh();
+            Fresh();
             ManageDB db = new ManageDB();
             Sql("insert into Apt(aName) values('A'),('B'),('B')");
             Assert.Equal("A", db.GetApt("A").aName);
@@ -31,7 +22,7 @@ namespace DataManager.Tests
         [Fact]
         public void FamilyLookupsFilterByType()
         {
-            Harness.Fresh();
+            Fresh();
             ManageDB db = new ManageDB();
             Sql("insert into Locks(aID,lSN,lType) values(1,'S0',0),(1,'S1',1),(1,'S2',2),(1,'S3',3),(1,'S4',4),(1,'S5',5),(1,'S6',6),(1,'S7',7),(2,'X0',0)");
             Assert.Equal(new[] { "S0" }, db.GetLocks_TB(1).Select(r => r.lSN));
@@ -50,7 +41,7 @@ namespace DataManager.Tests
         [Fact]
         public void GetUserForLockLeavesOutLinkedUsers()
         {
-            Harness.Fresh();
+            Fresh();
             ManageDB db = new ManageDB();
             Sql("insert into Users(uIDM) values('01'),('02'),('03')");
             Sql("insert into UserLinkLock(uID,lID,ullType) values(1,5,'1'),(3,5,'1'),(2,6,'1')");
