@@ -509,8 +509,7 @@ namespace DataManager {
             SelectSn();
 
             var ds = mDB.GetUll(wInfo.lockID);
-            // The shared door reader grid refresh runs after a key box delete.
-            Lock_GridUll(ds, 0);
+            TR_GridUll(ds, 0);
         }
 
         // 열쇠보관 리스트 오른쪽 버튼 누름

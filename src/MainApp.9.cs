@@ -92,7 +92,7 @@ namespace DataManager
                             // edited link stays selected.
                             SBDataDataSet.UserLinkLockDataTable table = mDB.GetUll(wInfo.lockID);
                             SelectSn();
-                            TR_GridUll(table, wInfo.ullID);
+                            Ele_GridUll(table, wInfo.ullID);
                         }
                     }
                 }
@@ -151,7 +151,7 @@ namespace DataManager
                         dr = mDB.GetUll(wInfo.lockID, eleNew);
                         wInfo.ullID = (int)dr.ullID;
                         SelectSn();
-                        TR_GridUll(table, wInfo.ullID);
+                        Ele_GridUll(table, wInfo.ullID);
                         // This is cleared only after a successful insert. If the user answers No,
                         // the pending user stays, and the next Save tries the insert again.
                         eleNew = 0;
@@ -191,7 +191,7 @@ namespace DataManager
                     SelectSn();
 
                     SBDataDataSet.UserLinkLockDataTable table = mDB.GetUll(wInfo.lockID);
-                    Lock_GridUll(table, 0);
+                    Ele_GridUll(table, 0);
                 }
             }
         }
