@@ -866,18 +866,18 @@ namespace DataManager
                 for (int i = 0; i < rowMax; i++)
                 {
                     bool sData = false;
-                    if (e5e_grid[4, i].Value != null)
+                    if (e5e_grid[6, i].Value != null)
                     {
-                        if (e5e_grid[4, i].Value.ToString().IndexOf(serchText) >= 0)
+                        if (e5e_grid[6, i].Value.ToString().IndexOf(serchText) >= 0)
                         {
                             sData = true;
                         }
                     }
                     if (!sData)
                     {
-                        if (e5e_grid[4, i].FormattedValue != null)
+                        if (e5e_grid[6, i].FormattedValue != null)
                         {
-                            if (e5e_grid[4, i].FormattedValue.ToString().IndexOf(serchText) >= 0)
+                            if (e5e_grid[6, i].FormattedValue.ToString().IndexOf(serchText) >= 0)
                             {
                                 sData = true;
                             }
@@ -896,7 +896,7 @@ namespace DataManager
                     if (!sData)
                     {
                         tbData.Rows[i].Delete();
-                        // Same step-back as in TB_Serch, using columns 4 and 8.
+                        // Same step-back as in TB_Serch, using columns 6 (the card ID) and 8.
                         i--; rowMax--;
                     }
                 }
