@@ -280,7 +280,12 @@ namespace DataManager
                 string npath = text_picPath.Text;
                 if (System.IO.File.Exists(npath))
                     System.IO.File.Delete(npath);
-                pictureBox1.Image.Save(npath, System.Drawing.Imaging.ImageFormat.Png);
+                // Saved through a FileStream so that the path is resolved like every other file
+                // path of the program (under Mono, GDI+ would take the backslashes literally).
+                using (FileStream fs = new FileStream(npath, FileMode.Create))
+                {
+                    pictureBox1.Image.Save(fs, System.Drawing.Imaging.ImageFormat.Png);
+                }
             }
         }
 
