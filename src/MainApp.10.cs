@@ -39,9 +39,7 @@ namespace DataManager
         // 채움
         private void DT_fUll(string strD)
         {
-            // workType selects the product grid. The column that holds the compared value differs
-            // by grid: 7 for most, 8 for Exe and E/K-I/M, 6 for the elevator grid. Keep these in
-            // step with each grid's column layout.
+            // workType selects the product grid. Column 10 of every user grid shows the card ID.
             switch (wInfo.workType)
             {
                 case 0: //TB
@@ -53,10 +51,10 @@ namespace DataManager
                             // Only the first row whose displayed value equals strD exactly is
                             // selected and made current; if no row matches, the selection is left
                             // unchanged.
-                            if (tbu_grid[7, i].FormattedValue.ToString() == strD)
+                            if (tbu_grid[10, i].FormattedValue.ToString() == strD)
                             {
-                                tbu_grid[7, i].Selected = true;
-                                tbu_grid.CurrentCell = tbu_grid[7, i];
+                                tbu_grid[10, i].Selected = true;
+                                tbu_grid.CurrentCell = tbu_grid[10, i];
                                 break;
                             }
                         }
@@ -68,10 +66,10 @@ namespace DataManager
                     {
                         for (int i = 0; i < itRow; i++)
                         {
-                            if (itu_grid[7, i].FormattedValue.ToString() == strD)
+                            if (itu_grid[10, i].FormattedValue.ToString() == strD)
                             {
-                                itu_grid[7, i].Selected = true;
-                                itu_grid.CurrentCell = itu_grid[7, i];
+                                itu_grid[10, i].Selected = true;
+                                itu_grid.CurrentCell = itu_grid[10, i];
                                 break;
                             }
                         }
@@ -83,10 +81,10 @@ namespace DataManager
                     {
                         for (int i = 0; i < emRow; i++)
                         {
-                            if (exeu_grid[8, i].FormattedValue.ToString() == strD)
+                            if (exeu_grid[10, i].FormattedValue.ToString() == strD)
                             {
-                                exeu_grid[8, i].Selected = true;
-                                exeu_grid.CurrentCell = exeu_grid[8, i];
+                                exeu_grid[10, i].Selected = true;
+                                exeu_grid.CurrentCell = exeu_grid[10, i];
                                 break;
                             }
                         }
@@ -98,10 +96,10 @@ namespace DataManager
                     {
                         for (int i = 0; i < locRow; i++)
                         {
-                            if (locku_grid[7, i].FormattedValue.ToString() == strD)
+                            if (locku_grid[10, i].FormattedValue.ToString() == strD)
                             {
-                                locku_grid[7, i].Selected = true;
-                                locku_grid.CurrentCell = locku_grid[7, i];
+                                locku_grid[10, i].Selected = true;
+                                locku_grid.CurrentCell = locku_grid[10, i];
                                 break;
                             }
                         }
@@ -113,10 +111,10 @@ namespace DataManager
                     {
                         for (int i = 0; i < truMi; i++)
                         {
-                            if (tru_grid[7, i].FormattedValue.ToString() == strD)
+                            if (tru_grid[10, i].FormattedValue.ToString() == strD)
                             {
-                                tru_grid[7, i].Selected = true;
-                                tru_grid.CurrentCell = tru_grid[7, i];
+                                tru_grid[10, i].Selected = true;
+                                tru_grid.CurrentCell = tru_grid[10, i];
                                 break;
                             }
                         }
@@ -128,10 +126,10 @@ namespace DataManager
                     {
                         for (int i = 0; i < eleRow; i++)
                         {
-                            if (eleu_grid[6, i].FormattedValue.ToString() == strD)
+                            if (eleu_grid[10, i].FormattedValue.ToString() == strD)
                             {
-                                eleu_grid[6, i].Selected = true;
-                                eleu_grid.CurrentCell = eleu_grid[6, i];
+                                eleu_grid[10, i].Selected = true;
+                                eleu_grid.CurrentCell = eleu_grid[10, i];
                                 break;
                             }
                         }
@@ -143,10 +141,10 @@ namespace DataManager
                     {
                         for (int i = 0; i < imRow; i++)
                         {
-                            if (imu_grid[8, i].FormattedValue.ToString() == strD)
+                            if (imu_grid[10, i].FormattedValue.ToString() == strD)
                             {
-                                imu_grid[8, i].Selected = true;
-                                imu_grid.CurrentCell = imu_grid[8, i];
+                                imu_grid[10, i].Selected = true;
+                                imu_grid.CurrentCell = imu_grid[10, i];
                                 break;
                             }
                         }
@@ -160,10 +158,10 @@ namespace DataManager
                     {
                         for (int i = 0; i < e5Row; i++)
                         {
-                            if (e5u_grid[7, i].FormattedValue.ToString() == strD)
+                            if (e5u_grid[10, i].FormattedValue.ToString() == strD)
                             {
-                                e5u_grid[7, i].Selected = true;
-                                e5u_grid.CurrentCell = e5u_grid[7, i];
+                                e5u_grid[10, i].Selected = true;
+                                e5u_grid.CurrentCell = e5u_grid[10, i];
                                 break;
                             }
                         }
