@@ -81,7 +81,8 @@ namespace DataManager.Tests
                     catch (Exception ex) { error = ex; }
                     finally { done.Set(); }
                 });
-                Assert.True(done.Wait(TimeSpan.FromMinutes(2)), "UI work did not finish");
+                if (!done.Wait(TimeSpan.FromSeconds(60)))
+                    Assert.True(false, "UI work did not finish; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Modal ? "(modal)" : ""))));
             }
             if (error != null) throw new Exception("UI work failed", error);
         }
@@ -90,6 +91,18 @@ namespace DataManager.Tests
         public static void Answer<T>(Action<T> act) where T : Form
         {
             answers.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
+        }
+
+        /// <summary>Answers the next folder dialog with the given folder, or cancels it with null.</summary>
+        public static void AnswerFolder(string path)
+        {
+            Type dialogForm = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
+            answers.Add(new KeyValuePair<Type, Action<Form>>(dialogForm, f =>
+            {
+                FolderBrowserDialog dlg = (FolderBrowserDialog)dialogForm.GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                if (path != null) dlg.SelectedPath = path;
+                f.DialogResult = path != null ? DialogResult.OK : DialogResult.Cancel;
+            }));
         }
 
         static void AnswerOpenForms()
