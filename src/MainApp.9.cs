@@ -1075,7 +1075,7 @@ namespace DataManager
                 string strSave = folderDlg.SelectedPath + @"\SBData.db";
                 // Backup copies the live database file from the application's database folder,
                 // always under the name SBData.db.
-                string strReadPath = Application.StartupPath + "\\database\\SBData.db";
+                string strReadPath = Application.StartupPath + "\\DataBase\\SBData.db";
                 FileInfo Fi = new FileInfo(strSave);
                 if (Fi.Exists)
                 {
@@ -1103,7 +1103,7 @@ namespace DataManager
             if (DialogResult.OK == OpenDBdlg.ShowDialog())
             {
                 string strPath = OpenDBdlg.FileName;
-                string strInsertPath = Application.StartupPath + "\\database\\SBData.db";
+                string strInsertPath = Application.StartupPath + "\\DataBase\\SBData.db";
                 // Restore needs two confirmations because it replaces the live database file.
                 if (DialogResult.Yes == MessageBox.Show(pLang[22], pLang[5], MessageBoxButtons.YesNo) &&
                     DialogResult.Yes == MessageBox.Show(pLang[23], pLang[5], MessageBoxButtons.YesNo))

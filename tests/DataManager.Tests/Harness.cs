@@ -93,15 +93,21 @@ namespace DataManager.Tests
             answers.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
         }
 
-        /// <summary>Answers the next folder dialog with the given folder, or cancels it with null.</summary>
-        public static void AnswerFolder(string path)
+        /// <summary>Answers the next folder or file dialog with the given paths, or cancels it with none.</summary>
+        public static void AnswerPath(params string[] paths)
         {
             Type dialogForm = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
             answers.Add(new KeyValuePair<Type, Action<Form>>(dialogForm, f =>
             {
-                FolderBrowserDialog dlg = (FolderBrowserDialog)dialogForm.GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                if (path != null) dlg.SelectedPath = path;
-                f.DialogResult = path != null ? DialogResult.OK : DialogResult.Cancel;
+                object dlg = dialogForm.GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                if (paths.Length > 0 && dlg is FolderBrowserDialog) ((FolderBrowserDialog)dlg).SelectedPath = paths[0];
+                if (paths.Length > 0 && dlg is FileDialog)
+                {
+                    typeof(FileDialog).GetField("fileNames", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dlg, paths);
+                    // else closing the form counts as Cancel
+                    typeof(FileDialog).GetField("disable_form_closed_event", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dlg, true);
+                }
+                f.DialogResult = paths.Length > 0 ? DialogResult.OK : DialogResult.Cancel;
             }));
         }
 
@@ -173,9 +179,8 @@ namespace DataManager.Tests
         /// <summary>File > Open with these files chosen in the dialog.</summary>
         public static void Import(MainApp app, params string[] paths)
         {
-            OpenFileDialog dlg = (OpenFileDialog)Field(app, "openFileDialog1");
-            typeof(FileDialog).GetField("fileNames", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dlg, paths);
-            Call(app, "fileDivision");
+            AnswerPath(paths);
+            Click(app, "openToolStripMenuItem");
         }
 
         public static void Sql(string text)

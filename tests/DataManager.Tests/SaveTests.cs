@@ -50,7 +50,7 @@ namespace DataManager.Tests
         static void SaveTxtOfDisplay(MainApp app, string folder, string header = null)
         {
             Answer<SelectTxt>(f => Get<Button>(f, "btn_dis").PerformClick());
-            AnswerFolder(folder);
+            AnswerPath(folder);
             if (header != null) Answer<SelectorASCA>(f => Get<Button>(f, header).PerformClick());
             Click(app, "saveTxtToolStripMenuItem");
         }
@@ -64,12 +64,12 @@ namespace DataManager.Tests
             Ui(() =>
             {
                 MainApp app = Open(0);
-                AnswerFolder(folder);
+                AnswerPath(folder);
                 Click(app, "saveCsvToolStripMenuItem");
                 Click(app, "tbu_btn_change");
-                AnswerFolder(folder);
+                AnswerPath(folder);
                 Click(app, "saveCsvToolStripMenuItem");
-                AnswerFolder(null);
+                AnswerPath();
                 Click(app, "saveCsvToolStripMenuItem");
                 Assert.Equal(new[] { app.pLang[36] }, Messages);
                 Close(app);
@@ -125,7 +125,7 @@ namespace DataManager.Tests
                 SaveTxtOfDisplay(app, folder, "btn_it");
                 Assert.Equal("MODEL NO : IT LOCK PASSCA", File.ReadLines(file).First());
                 Reply = DialogResult.No;
-                AnswerFolder(folder);
+                AnswerPath(folder);
                 Answer<SelectTxt>(f => Get<Button>(f, "btn_dis").PerformClick());
                 Click(app, "saveTxtToolStripMenuItem");
                 Assert.Equal(app.pLang[36], Messages.Last());
@@ -148,7 +148,7 @@ namespace DataManager.Tests
                 MainApp app = Start();
                 Answer<SelectTxt>(f => Get<Button>(f, "btn_apt").PerformClick());
                 Answer<SelectAptTxt>(f => { Get<ComboBox>(f, "combo_Apt").SelectedIndex = 0; Get<Button>(f, "btn_ok").PerformClick(); });
-                Answer<SepciesSel>(f => { AnswerFolder(folder); Get<Button>(f, "btn_TB").PerformClick(); f.Close(); });
+                Answer<SepciesSel>(f => { AnswerPath(folder); Get<Button>(f, "btn_TB").PerformClick(); f.Close(); });
                 Click(app, "saveTxtToolStripMenuItem");
                 Assert.Equal(new[] { "CS1.txt", "CS2.txt" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f));
                 string[] before = Rows(Links);
