@@ -5292,6 +5292,7 @@ namespace DataManager
             this.notice_lbl_contents.Name = "notice_lbl_contents";
             this.notice_lbl_contents.Size = new System.Drawing.Size(900, 60);
             this.notice_lbl_contents.TabIndex = 348;
+            this.notice_lbl_contents.AutoSize = true;
             this.tabPage10.Controls.Add(this.notice_lbl_contents);
             // 
             // no_tbPic
