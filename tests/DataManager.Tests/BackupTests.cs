@@ -10,13 +10,6 @@ namespace DataManager.Tests
 {
     public class BackupTests
     {
-        static string NewFolder()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "dm-backup-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            return dir;
-        }
-
         [Fact]
         public void BackUpChangeAndRestore()
         {

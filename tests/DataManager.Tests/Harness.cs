@@ -183,6 +183,28 @@ namespace DataManager.Tests
             Click(app, "openToolStripMenuItem");
         }
 
+        /// <summary>Per workType (0 TB, 1 IT, 2 EXE, 3 LOCK, 4 TR, 5 ELE, 6 IM, 7 E5): its Manage menu item, serial list and switch to the event side.</summary>
+        public static readonly string[] Menus = { "tBToolStripMenuItem", "pASSCAToolStripMenuItem", "ExeToolStripMenuItem", "lOCKITToolStripMenuItem",
+                                                  "tOUCHREADER1ToolStripMenuItem", "eLEVATORToolStripMenuItem", "mADOCAToolStripMenuItem", "e5000ToolStripMenuItem" };
+        public static readonly string[] SnLists = { "tb_lst_Sn", "it_lst_sn", "exe_lst_sn", "lock_lst_sn", "tr_lst_sn", "ele_lst_sn", "im_lst_sn", "e5_lst_Sn" };
+        public static readonly string[] ToEvents = { "tbu_btn_change", "itu_btn_Change", "exeu_btn_Change", "locku_btn_Change", "tru_btn_Change", "eleu_btn_Change", "imu_btn_Change", "e5u_btn_change" };
+
+        /// <summary>Starts with a complex and opens the first device on the page of workType t.</summary>
+        public static MainApp OpenDevice(int t)
+        {
+            MainApp app = StartWithComplex();
+            Click(app, Menus[t]);
+            ((ListView)Field(app, SnLists[t])).Items[0].Selected = true;
+            return app;
+        }
+
+        public static string NewFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "dm-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
         public static void Sql(string text)
         {
             using (SQLiteConnection c = new SQLiteConnection(MainApp.sbCon))

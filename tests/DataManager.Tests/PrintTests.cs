@@ -13,10 +13,6 @@ namespace DataManager.Tests
 {
     public class PrintTests
     {
-        static readonly string[] Menus = { "tBToolStripMenuItem", "pASSCAToolStripMenuItem", "ExeToolStripMenuItem", "lOCKITToolStripMenuItem",
-                                           "tOUCHREADER1ToolStripMenuItem", "eLEVATORToolStripMenuItem", "mADOCAToolStripMenuItem", "e5000ToolStripMenuItem" };
-        static readonly string[] SnLists = { "tb_lst_Sn", "it_lst_sn", "exe_lst_sn", "lock_lst_sn", "tr_lst_sn", "ele_lst_sn", "im_lst_sn", "e5_lst_Sn" };
-        static readonly string[] ToEvents = { "tbu_btn_change", "itu_btn_Change", "exeu_btn_Change", "locku_btn_Change", "tru_btn_Change", "eleu_btn_Change", "imu_btn_Change", "e5u_btn_change" };
 
         /// <summary>A device of workType t with the given number of users, each with one event.</summary>
         static void Device(int t, int users)
@@ -53,15 +49,6 @@ namespace DataManager.Tests
             return result;
         }
 
-        static MainApp Open(int t, bool events)
-        {
-            MainApp app = StartWithComplex();
-            Click(app, Menus[t]);
-            ((ListView)Field(app, SnLists[t])).Items[0].Selected = true;
-            if (events) Click(app, ToEvents[t]);
-            return app;
-        }
-
         [Theory]
         [InlineData(0, "i-Touch Slim TB"), InlineData(1, "IT LOCK PASSCA"), InlineData(2, "i-Touch Slim MADOKA"), InlineData(3, "LOCK IT"),
          InlineData(4, "Touch Reader"), InlineData(5, "Elevator"), InlineData(6, "IT LOCK MADOCA"), InlineData(7, "E5000")]
@@ -71,7 +58,7 @@ namespace DataManager.Tests
             Device(t, 2);
             Ui(() =>
             {
-                MainApp app = Open(t, false);
+                MainApp app = OpenDevice(t);
                 string[] cards = Print(app);
                 Assert.Equal(new[] { app.sLang[80], "Sakura", "(SN:S1)", "2" + app.sLang[78], "1" }, cards.Where((x, i) => i != 1));
                 Assert.Contains(model, cards[1], StringComparison.OrdinalIgnoreCase);
@@ -91,7 +78,7 @@ namespace DataManager.Tests
             string[] before = Directory.GetFiles(pdfs);
             Ui(() =>
             {
-                MainApp app = Open(0, false);
+                MainApp app = OpenDevice(0);
                 Print(app, doc => { doc.PrintController = new StandardPrintController(); doc.Print(); });
                 Close(app);
             });

@@ -11,18 +11,8 @@ namespace DataManager.Tests
 {
     public class SaveTests
     {
-        static readonly string[] Menus = { "tBToolStripMenuItem", "pASSCAToolStripMenuItem", "ExeToolStripMenuItem", "lOCKITToolStripMenuItem",
-                                           "tOUCHREADER1ToolStripMenuItem", "eLEVATORToolStripMenuItem", "mADOCAToolStripMenuItem", "e5000ToolStripMenuItem" };
-        static readonly string[] SnLists = { "tb_lst_Sn", "it_lst_sn", "exe_lst_sn", "lock_lst_sn", "tr_lst_sn", "ele_lst_sn", "im_lst_sn", "e5_lst_Sn" };
         const string Links = "select u.uIDM, l.lID, l.ullType, coalesce(l.ullPW,''), coalesce(l.ullTemp1,''), coalesce(l.ullDong,''), coalesce(l.ullRoom,'') " +
                              "from UserLinkLock l join Users u on u.uID = l.uID order by l.lID, u.uIDM";
-
-        static string NewFolder()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "dm-save-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            return dir;
-        }
 
         /// <summary>A device S1 of workType t whose two links hold the family's fields.</summary>
         static void Device(int t)
@@ -37,14 +27,6 @@ namespace DataManager.Tests
             string dong = t == 4 ? "'12'" : t == 5 ? "'03'" : "null", room = t == 4 ? "'F1203'" : "null";
             Sql("insert into UserLinkLock values(null, 1, 1, " + pw + ", " + (t == 5 ? "null" : dong) + ", " + room + ", '" + (t == 3 || t == 5 ? "0" : "1") + "', 'Gate', " + no + ", null)");
             Sql("insert into UserLinkLock values(null, 2, 1, " + (pw == "null" ? "null" : "'99'") + ", " + dong + ", " + room + ", '1', 'Hall', " + (no == "null" ? "null" : "'012'") + ", null)");
-        }
-
-        static MainApp Open(int t)
-        {
-            MainApp app = StartWithComplex();
-            Click(app, Menus[t]);
-            ((ListView)Field(app, SnLists[t])).Items[0].Selected = true;
-            return app;
         }
 
         static void SaveTxtOfDisplay(MainApp app, string folder, string header = null)
@@ -63,7 +45,7 @@ namespace DataManager.Tests
             string folder = NewFolder();
             Ui(() =>
             {
-                MainApp app = Open(0);
+                MainApp app = OpenDevice(0);
                 AnswerPath(folder);
                 Click(app, "saveCsvToolStripMenuItem");
                 Click(app, "tbu_btn_change");
@@ -97,7 +79,7 @@ namespace DataManager.Tests
             string folder = NewFolder();
             Ui(() =>
             {
-                MainApp app = Open(t);
+                MainApp app = OpenDevice(t);
                 string[] before = Rows(Links);
                 SaveTxtOfDisplay(app, folder, header);
                 string file = Path.Combine(folder, "CS1.txt");
@@ -118,7 +100,7 @@ namespace DataManager.Tests
             string folder = NewFolder();
             Ui(() =>
             {
-                MainApp app = Open(1);
+                MainApp app = OpenDevice(1);
                 string file = Path.Combine(folder, "CS1.txt");
                 SaveTxtOfDisplay(app, folder, "btn_asca");
                 Assert.Equal("MODEL NO : ASCA_PASSCA", File.ReadLines(file).First());

@@ -10,9 +10,6 @@ namespace DataManager.Tests
     public class UserLinkTests
     {
         static readonly string[] Pages = { "tb", "it", "exe", "lock", "tr", "ele", "im", "e5" };
-        static readonly string[] Menus = { "tBToolStripMenuItem", "pASSCAToolStripMenuItem", "ExeToolStripMenuItem", "lOCKITToolStripMenuItem",
-                                           "tOUCHREADER1ToolStripMenuItem", "eLEVATORToolStripMenuItem", "mADOCAToolStripMenuItem", "e5000ToolStripMenuItem" };
-        static readonly string[] SnLists = { "tb_lst_Sn", "it_lst_sn", "exe_lst_sn", "lock_lst_sn", "tr_lst_sn", "ele_lst_sn", "im_lst_sn", "e5_lst_Sn" };
         const string Links = "select uID, ullType, coalesce(ullLocation,''), coalesce(ullPW,''), coalesce(ullTemp1,''), coalesce(ullDong,''), coalesce(ullRoom,'') from UserLinkLock order by ullID";
 
         /// <summary>Opens the page of workType t with one device (lType t) and users Kim and Lee.</summary>
@@ -20,10 +17,7 @@ namespace DataManager.Tests
         {
             Sql("insert into Users(uIDM, uName) values" + users);
             Sql("insert into Locks(aID, lSN, lType) values(1, 'S1', " + t + ")");
-            MainApp app = StartWithComplex();
-            Click(app, Menus[t]);
-            ((ListView)Field(app, SnLists[t])).Items[0].Selected = true;
-            return app;
+            return Harness.OpenDevice(t);
         }
 
         static void Text(MainApp app, string box, string text) { ((TextBox)Field(app, box)).Text = text; }
