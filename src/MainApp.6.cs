@@ -925,7 +925,7 @@ namespace DataManager
                 if (ime_grid.Rows[l].Selected == true)
                 {
                     ime_text_no.Text = ime_grid.Rows[l].Cells[3].Value.ToString();
-                    ime_text_location.Text = ime_grid.Rows[l].Cells[6].FormattedValue.ToString();
+                    ime_text_location.Text = ime_grid.Rows[l].Cells[8].FormattedValue.ToString();
                     ime_text_time.Text = ime_grid.Rows[l].Cells[4].FormattedValue.ToString();
                     ime_text_IDM.Text = ime_grid.Rows[l].Cells[5].Value.ToString();
                     ime_text_name.Text = ime_grid.Rows[l].Cells[5].FormattedValue.ToString();

@@ -292,7 +292,7 @@ namespace DataManager
                 if (exee_grid.Rows[i].Selected)
                 {
                     exee_text_no.Text = exee_grid.Rows[i].Cells[3].Value.ToString();
-                    exee_text_location.Text = exee_grid.Rows[i].Cells[6].FormattedValue.ToString();
+                    exee_text_location.Text = exee_grid.Rows[i].Cells[8].FormattedValue.ToString();
                     exee_text_time.Text = exee_grid.Rows[i].Cells[4].FormattedValue.ToString();
                     exee_text_idm.Text = exee_grid.Rows[i].Cells[5].Value.ToString();
                     // The formatted IDM cell holds the user name when one was found, and the raw

@@ -849,6 +849,7 @@ namespace DataManager
             this.gHeader_tbuIDM.Name = "gHeader_tbuIDM";
             this.gHeader_tbuIDM.HeaderText = "";
             this.gHeader_tbuIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_tbuIDM.Width = 170;
             // 
             // gHeader_tbuName
             // 
@@ -1004,6 +1005,7 @@ namespace DataManager
             this.gHeader_tbeIDM.Name = "gHeader_tbeIDM";
             this.gHeader_tbeIDM.HeaderText = "eIDM";
             this.gHeader_tbeIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_tbeIDM.Width = 170;
             // 
             // gHeader_tbeType
             // 
@@ -1387,6 +1389,7 @@ namespace DataManager
             this.gHeader_ituIDM.Name = "gHeader_ituIDM";
             this.gHeader_ituIDM.HeaderText = "";
             this.gHeader_ituIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_ituIDM.Width = 170;
             // 
             // gHeader_ituName
             // 
@@ -1542,6 +1545,7 @@ namespace DataManager
             this.gHeader_iteIDM.Name = "gHeader_iteIDM";
             this.gHeader_iteIDM.HeaderText = "eIDM";
             this.gHeader_iteIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_iteIDM.Width = 170;
             // 
             // gHeader_iteType
             // 
@@ -1924,6 +1928,7 @@ namespace DataManager
             this.gHeader_imuIDM.Name = "gHeader_imuIDM";
             this.gHeader_imuIDM.HeaderText = "";
             this.gHeader_imuIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_imuIDM.Width = 170;
             // 
             // gHeader_imuName
             // 
@@ -2119,6 +2124,7 @@ namespace DataManager
             this.gHeader_imeIDM.Name = "gHeader_imeIDM";
             this.gHeader_imeIDM.HeaderText = "eIDM";
             this.gHeader_imeIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_imeIDM.Width = 170;
             // 
             // ime_grid_c6
             // 
@@ -2510,6 +2516,7 @@ namespace DataManager
             this.gHeader_exeuIDM.Name = "gHeader_exeuIDM";
             this.gHeader_exeuIDM.HeaderText = "";
             this.gHeader_exeuIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_exeuIDM.Width = 170;
             // 
             // gHeader_exeuName
             // 
@@ -2705,6 +2712,7 @@ namespace DataManager
             this.gHeader_exeeIDM.Name = "gHeader_exeeIDM";
             this.gHeader_exeeIDM.HeaderText = "eIDM";
             this.gHeader_exeeIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_exeeIDM.Width = 170;
             // 
             // exee_grid_c6
             // 
@@ -3112,6 +3120,7 @@ namespace DataManager
             this.gHeader_lockuIDM.Name = "gHeader_lockuIDM";
             this.gHeader_lockuIDM.HeaderText = "";
             this.gHeader_lockuIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_lockuIDM.Width = 170;
             // 
             // gHeader_lockuName
             // 
@@ -3275,6 +3284,7 @@ namespace DataManager
             this.gHeader_lockeIDM.Name = "gHeader_lockeIDM";
             this.gHeader_lockeIDM.HeaderText = "eIDM";
             this.gHeader_lockeIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_lockeIDM.Width = 170;
             // 
             // gHeader_lockeType
             // 
@@ -3656,6 +3666,7 @@ namespace DataManager
             this.gHeader_truIDM.Name = "gHeader_truIDM";
             this.gHeader_truIDM.HeaderText = "";
             this.gHeader_truIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_truIDM.Width = 170;
             // 
             // gHeader_truName
             // 
@@ -3849,6 +3860,7 @@ namespace DataManager
             this.gHeader_treIDM.Name = "gHeader_treIDM";
             this.gHeader_treIDM.HeaderText = "eIDM";
             this.gHeader_treIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_treIDM.Width = 170;
             // 
             // gHeader_treType
             // 
@@ -4254,6 +4266,7 @@ namespace DataManager
             this.gHeader_eleuIDM.Name = "gHeader_eleuIDM";
             this.gHeader_eleuIDM.HeaderText = "";
             this.gHeader_eleuIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_eleuIDM.Width = 170;
             // 
             // gHeader_eleuName
             // 
@@ -4440,6 +4453,7 @@ namespace DataManager
             this.gHeader_eleeIDM.Name = "gHeader_eleeIDM";
             this.gHeader_eleeIDM.HeaderText = "eIDM";
             this.gHeader_eleeIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_eleeIDM.Width = 170;
             // 
             // gHeader_eleeType
             // 
@@ -4829,6 +4843,7 @@ namespace DataManager
             this.gHeader_e5uIDM.Name = "gHeader_e5uIDM";
             this.gHeader_e5uIDM.HeaderText = "";
             this.gHeader_e5uIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_e5uIDM.Width = 170;
             // 
             // gHeader_e5uName
             // 
@@ -5022,6 +5037,7 @@ namespace DataManager
             this.gHeader_e5eIDM.Name = "gHeader_e5eIDM";
             this.gHeader_e5eIDM.HeaderText = "eIDM";
             this.gHeader_e5eIDM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.gHeader_e5eIDM.Width = 170;
             // 
             // gHeader_e5eType
             // 

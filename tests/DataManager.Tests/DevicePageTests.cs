@@ -22,15 +22,15 @@ namespace DataManager.Tests
         static ListView List(MainApp app, string name) { return (ListView)Field(app, name); }
 
         [Theory]
-        [InlineData("tb", "tBToolStripMenuItem", "tb_lst_Sn", "tb_text_location", "tbu_btn_change", "tbe_btn_Change", 0, 1)]
-        [InlineData("it", "pASSCAToolStripMenuItem", "it_lst_sn", "it_text_location", "itu_btn_Change", "ite_btn_Change", 1, 2)]
-        [InlineData("im", "mADOCAToolStripMenuItem", "im_lst_sn", "im_text_location", "imu_btn_Change", "ime_btn_Change", 6, 3)]
-        [InlineData("exe", "ExeToolStripMenuItem", "exe_lst_sn", "exe_text_location", "exeu_btn_Change", "exee_btn_Change", 2, 4)]
-        [InlineData("lock", "lOCKITToolStripMenuItem", "lock_lst_sn", "lock_text_location", "locku_btn_Change", "locke_btn_Change", 3, 5)]
-        [InlineData("tr", "tOUCHREADER1ToolStripMenuItem", "tr_lst_sn", "tr_text_location", "tru_btn_Change", "tre_btn_Change", 4, 6)]
-        [InlineData("ele", "eLEVATORToolStripMenuItem", "ele_lst_sn", "ele_text_Location", "eleu_btn_Change", "elee_btn_Change", 5, 7)]
-        [InlineData("e5", "e5000ToolStripMenuItem", "e5_lst_Sn", "e5_txt_location", "e5u_btn_change", "e5e_btn_Change", 7, 10)]
-        public void WorkWithADevicePage(string p, string menu, string snList, string location, string toEvents, string toUsers, int lType, int tab)
+        [InlineData("tb", "tBToolStripMenuItem", "tb_lst_Sn", "tb_text_location", "tbu_btn_change", "tbe_btn_Change", 0, 1, "tbe_text_Location")]
+        [InlineData("it", "pASSCAToolStripMenuItem", "it_lst_sn", "it_text_location", "itu_btn_Change", "ite_btn_Change", 1, 2, "ite_text_location")]
+        [InlineData("im", "mADOCAToolStripMenuItem", "im_lst_sn", "im_text_location", "imu_btn_Change", "ime_btn_Change", 6, 3, "ime_text_location")]
+        [InlineData("exe", "ExeToolStripMenuItem", "exe_lst_sn", "exe_text_location", "exeu_btn_Change", "exee_btn_Change", 2, 4, "exee_text_location")]
+        [InlineData("lock", "lOCKITToolStripMenuItem", "lock_lst_sn", "lock_text_location", "locku_btn_Change", "locke_btn_Change", 3, 5, "locke_text_Location")]
+        [InlineData("tr", "tOUCHREADER1ToolStripMenuItem", "tr_lst_sn", "tr_text_location", "tru_btn_Change", "tre_btn_Change", 4, 6, "tre_text_Location")]
+        [InlineData("ele", "eLEVATORToolStripMenuItem", "ele_lst_sn", "ele_text_Location", "eleu_btn_Change", "elee_btn_Change", 5, 7, "elee_text_Location")]
+        [InlineData("e5", "e5000ToolStripMenuItem", "e5_lst_Sn", "e5_txt_location", "e5u_btn_change", "e5e_btn_Change", 7, 10, "e5e_txt_Location")]
+        public void WorkWithADevicePage(string p, string menu, string snList, string location, string toEvents, string toUsers, int lType, int tab, string eventLocation)
         {
             Fresh();
             Device(lType, "S1");
@@ -51,7 +51,11 @@ namespace DataManager.Tests
                 Assert.True(logs.Visible);
                 Assert.Equal(0, ((SplitContainer)Field(app, p + "_split")).SplitterDistance);
                 logs.Items[0].Selected = true;
-                Assert.Single(((DataGridView)Field(app, p + "e_grid")).Rows.Cast<DataGridViewRow>());
+                DataGridView events = (DataGridView)Field(app, p + "e_grid");
+                Assert.Single(events.Rows.Cast<DataGridViewRow>());
+                events.ClearSelection();
+                events.Rows[0].Selected = true;
+                Assert.Equal("Gate", ((TextBox)Field(app, eventLocation)).Text);
                 Click(app, "deleteToolStripMenuItem");
                 Assert.Equal(app.pLang[30], Messages.Single());
                 Assert.Empty(logs.Items);

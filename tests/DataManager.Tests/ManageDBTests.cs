@@ -34,7 +34,7 @@ namespace DataManager.Tests
             Assert.Equal(new[] { "S6" }, db.GetLocks_IM(1).Select(r => r.lSN));
             Assert.Equal(new[] { "S7" }, db.GetLocks_E5000(1).Select(r => r.lSN));
             Assert.Equal(2, db.GetLocks_TB().Count);
-            Assert.Null(db.GetLocks(1, "S0", 1));
+            Assert.Equal("S0", db.GetLocks(1, "S0", 0).lSN);
             Assert.Null(db.GetLocks(1, "S0", 1));
         }
 
