@@ -28,16 +28,6 @@ namespace DataManager
         {
             public LocationDataTable() : base("Location", "loID:long,loName") { }
 
-            public LocationRow NewLocationRow()
-            {
-                return (LocationRow)NewRow();
-            }
-
-            public void AddLocationRow(LocationRow row)
-            {
-                Rows.Add(row);
-            }
-
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
             {
                 return new LocationRow(builder);

@@ -50,9 +50,9 @@ namespace DataManager
                 return;
             }
             ADataDataSet.LocationDataTable loc = main.mDB.aGetLocation();
-            ADataDataSet.LocationRow row = loc.NewLocationRow();
+            ADataDataSet.LocationRow row = (ADataDataSet.LocationRow)loc.NewRow();
             row.loName = name;
-            loc.AddLocationRow(row);
+            loc.Rows.Add(row);
             using (ADataDataSetTableAdapters.LocationTableAdapter adapter = new ADataDataSetTableAdapters.LocationTableAdapter())
             {
                 adapter.Update(loc);

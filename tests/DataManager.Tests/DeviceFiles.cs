@@ -36,10 +36,10 @@ namespace DataManager.Tests
         }
 
         /// <summary>Header lines 0..first-1, then the slots, padded with filler up to count, then an end line.</summary>
-        public static string C(string model, string sn, int first, int count, string filler, IEnumerable<string> slots, Dictionary<int, string> header = null)
+        public static string C(string model, string sn, int first, int count, string filler, IEnumerable<string> slots)
         {
             List<string> lines = new List<string> { "MODEL NO : " + model, "SERIAL NUMBER : " + sn };
-            while (lines.Count < first) lines.Add(header != null && header.ContainsKey(lines.Count) ? header[lines.Count] : "CARD QUANTITY");
+            while (lines.Count < first) lines.Add("CARD QUANTITY");
             List<string> s = slots.ToList();
             for (int i = 0; i < count; i++) lines.Add(i < s.Count ? s[i] : filler);
             lines.Add("--- IDM DATA END ---");
