@@ -240,6 +240,7 @@ namespace DataManager
             if (rowMax > 0)
             {
                 DataTable tbData = (DataTable)tbe_grid.DataSource;
+                tbe_grid.CurrentCell = null;
                 for (int i = 0; i < rowMax; i++)
                 {
                     bool sData = false;
@@ -324,6 +325,7 @@ namespace DataManager
             if (rowMax > 0)
             {
                 DataTable tbData = (DataTable)ite_grid.DataSource;
+                ite_grid.CurrentCell = null;
                 for (int i = 0; i < rowMax; i++)
                 {
                     bool sData = false;
@@ -402,6 +404,7 @@ namespace DataManager
             if (rowMax > 0)
             {
                 DataTable tbData = (DataTable)ime_grid.DataSource;
+                ime_grid.CurrentCell = null;
                 for (int i = 0; i < rowMax; i++)
                 {
                     bool sData = false;
@@ -480,6 +483,7 @@ namespace DataManager
             if (rowMax > 0)
             {
                 DataTable tbData = (DataTable)exee_grid.DataSource;
+                exee_grid.CurrentCell = null;
                 for (int i = 0; i < rowMax; i++)
                 {
                     bool sData = false;
@@ -558,6 +562,7 @@ namespace DataManager
             if (rowMax > 0)
             {
                 DataTable tbData = (DataTable)locke_grid.DataSource;
+                locke_grid.CurrentCell = null;
                 for (int i = 0; i < rowMax; i++)
                 {
                     bool sData = false;
@@ -634,6 +639,7 @@ namespace DataManager
             if (rowMax > 0)
             {
                 DataTable tbData = (DataTable)tre_grid.DataSource;
+                tre_grid.CurrentCell = null;
                 for (int i = 0; i < rowMax; i++)
                 {
                     bool sData = false;
@@ -712,6 +718,7 @@ namespace DataManager
             if (rowMax > 0)
             {
                 DataTable tbData = (DataTable)elee_grid.DataSource;
+                elee_grid.CurrentCell = null;
                 for (int i = 0; i < rowMax; i++)
                 {
                     bool sData = false;
@@ -861,6 +868,7 @@ namespace DataManager
             if (rowMax > 0)
             {
                 DataTable tbData = (DataTable)e5e_grid.DataSource;
+                e5e_grid.CurrentCell = null;
                 for (int i = 0; i < rowMax; i++)
                 {
                     bool sData = false;

@@ -78,7 +78,7 @@ namespace DataManager
 			// 예외적 상황 처리
 			initWork();
 			// Validation runs after initWork, because it depends on workType read from main.wInfo.
-			ValidWork();
+			if(!ValidWork()) return;
 			// 파일 확장자 선택 후 이동
 			if(swCorT == 0) {	// 0 = csv
 				fileName = ".csv";
@@ -104,12 +104,14 @@ namespace DataManager
 		}
 
 		// 예외적 상황 처리
-		private void ValidWork() {
+		private bool ValidWork() {
 			// 이벤트 정보로 파일 작성시 오류 처리
 			if((swCorT == 1 && workType == 1)) {
 				MessageBox.Show(main.pLang[35]);
 				this.Close();
+				return false;
 			}
+			return true;
 		}
 
 		#region Csv File Creat PART ===============================================

@@ -54,6 +54,9 @@ namespace DataManager.Tests
                 AnswerPath();
                 Click(app, "saveCsvToolStripMenuItem");
                 Assert.Equal(new[] { app.pLang[36] }, Messages);
+                // the event side refuses a text file and writes none
+                SaveTxtOfDisplay(app, folder);
+                Assert.Equal(app.pLang[35], Messages.Last());
                 Close(app);
             });
             string[] files = Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f).ToArray();

@@ -23,7 +23,7 @@ namespace DataManager.Tests
         public void FindNarrowAndClearTheEventsOfACard(string p, string menu, string snList, string toEvents, int lType, int idm)
         {
             Fresh();
-            Sql("insert into Users(uIDM, uName) values('" + A + "', 'Kim'), ('" + B + "', 'Lee')");
+            Sql("insert into Users(uIDM, uName) values('" + A + "', 'Kim'), ('" + C + "', 'Lee')");
             Sql("insert into Locks(aID, lSN, lType) values(1, 'S1', " + lType + ")");
             Sql("insert into Storages(lID, stName, stTemp1) values(1, '24-03-16 20:00:00', 'T')");
             foreach (string card in new[] { A, B, C })
@@ -39,11 +39,12 @@ namespace DataManager.Tests
                 DataGridView grid = (DataGridView)Field(app, p + "e_grid");
                 Func<string[]> cards = () => grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[idm].Value).ToArray();
                 Action search = () => Click(app, p + "e_btn_Serch");
+                Assert.Equal(0, grid.CurrentCell.RowIndex); // as on the shown page; the searches below delete that row
 
                 // a name finds the card's events; the text is carried to the other pages
                 box.Text = "Lee";
                 Call(app, box.Name + "_KeyDown", box, new KeyEventArgs(Keys.Return));
-                Assert.Equal(new[] { B }, cards());
+                Assert.Equal(new[] { C }, cards());
                 Assert.Equal("Lee", ((TextBox)Field(app, p == "tb" ? "ite_text_Serch" : "tbe_text_Serch")).Text);
 
                 box.Text = "FF FF";
