@@ -45,6 +45,7 @@ namespace DataManager
             // stored for the device: TB 0, IT 1, MADOKA 2, LOCKIT 3, NT 4, Elevator 5, IT MADOKA
             // 6.
             sData = ModelType(sr.ReadLine());
+            sr.Close();
             if (sData == "TB")
             {
                 TB_cFileAdd(fPath);
@@ -129,6 +130,7 @@ namespace DataManager
                 sA[i] = sr.ReadLine();
                 i++;
             }
+            sr.Close();
 
             AptSN = sA[1].Substring(16);
             string sTmp;
@@ -250,6 +252,7 @@ namespace DataManager
                 sA[i] = sr.ReadLine();
                 i++;
             }
+            sr.Close();
 
             AptSN = sA[1].Substring(16);
             string tIdm, tUno, tUpw;
@@ -331,6 +334,7 @@ namespace DataManager
                 sA[i] = sr.ReadLine();
                 i++;
             }
+            sr.Close();
 
             AptSN = sA[1].Substring(16);
             string tIdm, tUno, tUpw;
@@ -476,6 +480,7 @@ namespace DataManager
                 sA[i] = sr.ReadLine();
                 i++;
             }
+            sr.Close();
 
             AptSN = sA[1].Substring(16);
             string sTmp;
@@ -582,6 +587,7 @@ namespace DataManager
                 sA[i] = sr.ReadLine();
                 i++;
             }
+            sr.Close();
 
             AptSN = sA[1].Substring(16);
             string tIdm, tUno, tUpw;
@@ -719,6 +725,7 @@ namespace DataManager
                 sA[i] = sr.ReadLine();
                 i++;
             }
+            sr.Close();
 
             AptSN = sA[1].Substring(16);
             string tIdm, tDong, tHo;
@@ -855,6 +862,7 @@ namespace DataManager
                 sA[i] = sr.ReadLine();
                 i++;
             }
+            sr.Close();
 
             AptSN = sA[1].Substring(16);
             string sTmp;
@@ -923,7 +931,7 @@ namespace DataManager
         /// <summary>
         /// The "d" mark is limited to this UllType, so syncing one group does not delete the links
         /// of the other. The existence check ignores the type, so a user already linked under the
-        /// other group is only marked kept and keeps its old UllType.
+        /// other group is marked kept and takes this group's UllType.
         /// </summary>
         private void LOCKIT_UllAdd(string[] idm, int type, int lid)
         {
@@ -945,9 +953,12 @@ namespace DataManager
                 }
                 else
                 {
-                    cmd.CommandText = "update UserLinkLock set UllTemp2 = \"p\" where lid == " + lid + " AND uid == " + uid;
+                    // A link kept from the other group moves to this one, so the other group's
+                    // sweep does not delete it.
+                    cmd.CommandText = "update UserLinkLock set UllTemp2 = \"p\", UllType = @type where lid == " + lid + " AND uid == " + uid;
+                    cmd.Parameters.AddWithValue("@type", type.ToString());
                     cmd.ExecuteNonQuery();
-
+                    cmd.Parameters.Clear();
                 }
                 cnt++;
             }
@@ -989,6 +1000,7 @@ namespace DataManager
                 sA[i] = sr.ReadLine();
                 i++;
             }
+            sr.Close();
 
             AptSN = sA[1].Substring(16);
             string tIdm, tUno;

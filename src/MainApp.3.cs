@@ -38,7 +38,8 @@ namespace DataManager
                 }
                 else
                 {
-                    cmd.CommandText = "update UserLinkLock set UllTemp2 = \"p\" where lid == " + lid + " AND uid == " + uid;
+                    // A kept user link becomes a type 0 link, so the type 1 sweep does not delete it.
+                    cmd.CommandText = "update UserLinkLock set UllTemp2 = \"p\", UllType = 0 where lid == " + lid + " AND uid == " + uid;
                     cmd.ExecuteNonQuery();
                 }
                 // usc counts the processed ids, so after the loop it equals idm.Length.
@@ -116,6 +117,7 @@ namespace DataManager
             {
                 rBuff[i] = sr.ReadLine(); i++;
             }
+            sr.Close();
             // Line 1 holds the serial number from character 16 onward, and it keys the lock row.
             tData = rBuff[1].Substring(16);
             string aa;
@@ -201,6 +203,7 @@ namespace DataManager
             // Only the first line is read here; each importer opens the file again and reads it
             // from the start.
             string mType = ModelType(sr.ReadLine());
+            sr.Close();
             if (mType == "TB")
             {
                 TB_eFileAdd(fPath);
@@ -282,6 +285,7 @@ namespace DataManager
             {
                 rBuff[i] = sr.ReadLine(); i++;
             }
+            sr.Close();
             string tData = rBuff[1].Substring(16);
             // The date on line 3 is stripped of "." and "/" and then regrouped. For example, if
             // the stripped text is "2405131020", the result is "24-05-13 1020".
@@ -308,14 +312,6 @@ namespace DataManager
                 return;
             }
 
-            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
-            SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
-            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
-            // The new snapshot row is flagged "T" in stTemp1.
-            nRow.stName = tData2; nRow.lID = a0; nRow.stTemp1 = "T";
-            aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
-            // The storage is read back to get its generated stID for the events.
-            a2 = (int)(mDB.GetStorage(a0, tData2).stID);
             for (int ic = 5; ic < 1005; ic++)
             {
                 // Characters 57 and 58 hold the event type, and "FF" there marks an unused row.
@@ -341,6 +337,16 @@ namespace DataManager
                     a1++;
                 }
             }
+            // The snapshot is saved only once every row has been read, so a file that fails to
+            // read leaves none behind to block the next try at the duplicate check.
+            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
+            SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
+            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
+            // The new snapshot row is flagged "T" in stTemp1.
+            nRow.stName = tData2; nRow.lID = a0; nRow.stTemp1 = "T";
+            aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
+            // The storage is read back to get its generated stID for the events.
+            a2 = (int)(mDB.GetStorage(a0, tData2).stID);
             TB_EveAdd(a0, a2, cData, hData, dData);
         }
         /// <summary>
@@ -390,6 +396,7 @@ namespace DataManager
             {
                 rBuff[i] = sr.ReadLine();i++;
             }
+            sr.Close();
             string tData2 = rBuff[1].Substring(16);
             string tData3 = rBuff[3].Substring(7);
             tData3=tData3.Replace(".","").Replace("/", "");
@@ -409,12 +416,6 @@ namespace DataManager
             {
                 return;
             }
-            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
-            SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
-            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
-            nRow.stName = tData3; nRow.lID = a0; nRow.stTemp1 = "T";
-            aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
-            a2 = (int)(mDB.GetStorage(a0, tData3).stID);
             for (int ic = 5; ic < 2005; ic++)
             {
                 // In this layout the type is at column 41.
@@ -446,6 +447,12 @@ namespace DataManager
                 }
             }
 
+            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
+            SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
+            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
+            nRow.stName = tData3; nRow.lID = a0; nRow.stTemp1 = "T";
+            aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
+            a2 = (int)(mDB.GetStorage(a0, tData3).stID);
             EXE_EveAdd(a0, a2, hData, jData, iData, aData);
         }
         private void EXE8_eFileAdd(string fPath)
@@ -462,6 +469,7 @@ namespace DataManager
             {
                 rBuff[i] = sr.ReadLine(); i++;
             }
+            sr.Close();
             string tData2 = rBuff[1].Substring(16);
             string tData3 = rBuff[3].Substring(7);
             tData3 = tData3.Replace(".", "").Replace("/", "");
@@ -481,12 +489,6 @@ namespace DataManager
             {
                 return;
             }
-            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
-            SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
-            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
-            nRow.stName = tData3; nRow.lID = a0; nRow.stTemp1 = "T";
-            aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
-            a2 = (int)(mDB.GetStorage(a0, tData3).stID);
             for (int ic = 5; ic < 1005; ic++)
             {
                 tData = rBuff[ic].Substring(50, 2);
@@ -514,6 +516,12 @@ namespace DataManager
                 }
             }
 
+            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
+            SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
+            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
+            nRow.stName = tData3; nRow.lID = a0; nRow.stTemp1 = "T";
+            aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
+            a2 = (int)(mDB.GetStorage(a0, tData3).stID);
             EXE_EveAdd(a0, a2, hData, jData, iData, aData);
         }
         /// <summary>
@@ -561,6 +569,7 @@ namespace DataManager
             {
                 rBuff[i] = sr.ReadLine();i++;
             }
+            sr.Close();
             string tData2 = rBuff[1].Substring(16);
             string tData3 = rBuff[3].Substring(7);
             tData3=tData3.Replace(".","").Replace("/", "");
@@ -581,12 +590,6 @@ namespace DataManager
                 return;
             }
 
-            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
-            SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
-            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
-            nRow.stName = tData3; nRow.lID = a0; nRow.stTemp1 = "T";
-            aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
-            a2 = (int)(mDB.GetStorage(a0, tData3).stID);
             for (int ic = 5; ic < 2005; ic++)
             {
                 tData = rBuff[ic].Substring(57, 2);
@@ -608,6 +611,12 @@ namespace DataManager
                     a1++;
                 }
             }
+            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
+            SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
+            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
+            nRow.stName = tData3; nRow.lID = a0; nRow.stTemp1 = "T";
+            aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
+            a2 = (int)(mDB.GetStorage(a0, tData3).stID);
             IT_EveAdd(a0, a2, hData, jData, iData);
         }
         private void IT_EveAdd(int lid, int stid, string[] idm, string[] time, string[] type)
@@ -651,6 +660,7 @@ namespace DataManager
             {
                 rBuff[i] = sr.ReadLine();i++;
             }
+            sr.Close();
             string tData2 = rBuff[1].Substring(16);
             string tData3 = rBuff[3].Substring(7);
             tData3 = tData3.Replace(".", "").Replace("/", "");
@@ -670,12 +680,6 @@ namespace DataManager
             {
                 return;
             }
-            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
-            SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
-            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
-            nRow.stName = tData3; nRow.lID = a0; nRow.stTemp1 = "T";
-            aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
-            a2 = (int)(mDB.GetStorage(a0, tData3).stID);
             for (int ic = 5; ic < 2005; ic++)
             {
                 tData = rBuff[ic].Substring(50, 2);
@@ -702,6 +706,12 @@ namespace DataManager
                 }
             }
             
+            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
+            SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
+            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
+            nRow.stName = tData3; nRow.lID = a0; nRow.stTemp1 = "T";
+            aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
+            a2 = (int)(mDB.GetStorage(a0, tData3).stID);
             IM_EveAdd(a0, a2, hData, jData, iData, aData);
         }
         private void IM_EveAdd(int lid, int stid, string[] idm, string[] time, string[] type, string[] uno)
@@ -746,6 +756,7 @@ namespace DataManager
             {
                 rBuff[i] = sr.ReadLine();i++;
             }
+            sr.Close();
             // Here the serial is held in tData3 and the date in tData2, the reverse of the other
             // importers.
             string tData3 = rBuff[1].Substring(16);
@@ -767,12 +778,6 @@ namespace DataManager
             {
                 return;
             }
-            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
-            SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
-            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
-            nRow.stName = tData2; nRow.lID = a0; nRow.stTemp1 = "T";
-            aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
-            a2 = (int)(mDB.GetStorage(a0, tData2).stID);
             for (int ic = 5; ic < 2505; ic++)
             {
                 // The event type is at column 45 in this layout.
@@ -810,6 +815,12 @@ hData[a1] = rBuff[ic].Substring(6, 14) + " FF FF FF";
                 }
             }
 
+            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
+            SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
+            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
+            nRow.stName = tData2; nRow.lID = a0; nRow.stTemp1 = "T";
+            aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
+            a2 = (int)(mDB.GetStorage(a0, tData2).stID);
             TR_EveAdd(a0, a2, hData, jData, iData, aData, kData);
 
         }

@@ -76,6 +76,7 @@ namespace DataManager
             string[] strS = new string[1009];           //파일 읽어 한줄씩 넣기
 
             while (!sr.EndOfStream) { strS[iLine] = sr.ReadLine(); iLine++; }
+            sr.Close();
             
             // The reader serial is everything from column 16 of the second line. Lock rows are
             // looked up by apartment, this serial and type 3.
@@ -111,18 +112,6 @@ namespace DataManager
             // 스토리지 추가
             if (mDB.GetStorage(lockid, sEname) != null) return;           //같은 리더기 내에 동일한 스토리지 충돌
 
-            DataManager.SBDataDataSet.StoragesDataTable StgTb = mDB.GetStorage(lockid);
-            DataManager.SBDataDataSet.StoragesRow StgRw = StgTb.NewStoragesRow();
-            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter StgAd = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
-
-            StgRw.stName = sEname;
-            StgRw.lID = lockid;
-            // The storage row has to exist before the events, because each event carries its stID.
-            StgRw.stTemp1 = "T";
-            StgTb.AddStoragesRow(StgRw);
-            StgAd.Update(StgTb);
-            // The stID is assigned by the database, so it is read back by name.
-            stid = (int)mDB.GetStorage(lockid, sEname).stID;
 
             // Event 추가
             for (int iCnt = 5; iCnt < 1005; iCnt++)                     // 이벤트 카운트
@@ -152,6 +141,18 @@ namespace DataManager
                 }
             }
 
+            DataManager.SBDataDataSet.StoragesDataTable StgTb = mDB.GetStorage(lockid);
+            DataManager.SBDataDataSet.StoragesRow StgRw = StgTb.NewStoragesRow();
+            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter StgAd = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
+
+            StgRw.stName = sEname;
+            StgRw.lID = lockid;
+            // The storage row has to exist before the events, because each event carries its stID.
+            StgRw.stTemp1 = "T";
+            StgTb.AddStoragesRow(StgRw);
+            StgAd.Update(StgTb);
+            // The stID is assigned by the database, so it is read back by name.
+            stid = (int)mDB.GetStorage(lockid, sEname).stID;
             //이벤트 저장/ 추가 함수 호출                 
             Lock_EveAdd(lockid, stid, idmAd, tmAd, inoutAd);
         }
@@ -212,6 +213,7 @@ namespace DataManager
                 strS[iLine] = sr.ReadLine();
                 iLine++;
             }
+            sr.Close();
             string lSN = strS[1].Substring(16);      //리더기 번호 충돌시 임대아파트면 동호수 추가 고려
 
             // This file type has its log name on the third line, one line earlier than the other
@@ -244,16 +246,6 @@ namespace DataManager
             // 스토리지 추가
             if (mDB.GetStorage(lockid, sEname) != null) return;           //같은 리더기 내에 동일한 스토리지 충돌
 
-            DataManager.SBDataDataSet.StoragesDataTable StgTb = mDB.GetStorage(lockid);
-            DataManager.SBDataDataSet.StoragesRow StgRw = StgTb.NewStoragesRow();
-            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter StgAd = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
-
-            StgRw.stName = sEname;
-            StgRw.lID = lockid;
-            StgRw.stTemp1 = "T";
-            StgTb.AddStoragesRow(StgRw);
-            StgAd.Update(StgTb);
-            stid = (int)mDB.GetStorage(lockid, sEname).stID;
 
             // Event 추가 
             for (int iCnt = 4; iCnt < 1004; iCnt++)
@@ -293,6 +285,16 @@ namespace DataManager
                 }
             }
 
+            DataManager.SBDataDataSet.StoragesDataTable StgTb = mDB.GetStorage(lockid);
+            DataManager.SBDataDataSet.StoragesRow StgRw = StgTb.NewStoragesRow();
+            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter StgAd = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
+
+            StgRw.stName = sEname;
+            StgRw.lID = lockid;
+            StgRw.stTemp1 = "T";
+            StgTb.AddStoragesRow(StgRw);
+            StgAd.Update(StgTb);
+            stid = (int)mDB.GetStorage(lockid, sEname).stID;
             //이벤트 저장/ 추가 함수 호출                 
             Ele_EveAdd(lockid, stid, idmAd, tmAd, inoutAd, ploorAd);
         }
@@ -350,6 +352,7 @@ namespace DataManager
             string[] strS = new string[5008];           //파일 읽어 한줄씩 넣기
 
             while (!sr.EndOfStream) { strS[iLine] = sr.ReadLine(); iLine++; }
+            sr.Close();
 
             string lSN = strS[1].Substring(16);      //리더기 번호 충돌시 임대아파트면 동호수 추가 고려
 
@@ -380,16 +383,6 @@ namespace DataManager
             // 스토리지 추가
             if (mDB.GetStorage(lockid, sEname) != null) return;           //같은 리더기 내에 동일한 스토리지 충돌
 
-            DataManager.SBDataDataSet.StoragesDataTable StgTb = mDB.GetStorage(lockid);
-            DataManager.SBDataDataSet.StoragesRow StgRw = StgTb.NewStoragesRow();
-            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter StgAd = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
-
-            StgRw.stName = sEname;
-            StgRw.lID = lockid;
-            StgRw.stTemp1 = "T";
-            StgTb.AddStoragesRow(StgRw);
-            StgAd.Update(StgTb);
-            stid = (int)mDB.GetStorage(lockid, sEname).stID;
 
             // Event 추가
             for (int iCnt = 5; iCnt < 5005; iCnt++)                     // 이벤트 카운트
@@ -417,6 +410,16 @@ namespace DataManager
                 }
             }
 
+            DataManager.SBDataDataSet.StoragesDataTable StgTb = mDB.GetStorage(lockid);
+            DataManager.SBDataDataSet.StoragesRow StgRw = StgTb.NewStoragesRow();
+            DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter StgAd = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
+
+            StgRw.stName = sEname;
+            StgRw.lID = lockid;
+            StgRw.stTemp1 = "T";
+            StgTb.AddStoragesRow(StgRw);
+            StgAd.Update(StgTb);
+            stid = (int)mDB.GetStorage(lockid, sEname).stID;
             //이벤트 저장/ 추가 함수 호출                 
             E5_EveAdd(lockid, stid, idmAd, tmAd, inoutAd);
         }

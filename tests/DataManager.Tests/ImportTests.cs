@@ -101,6 +101,8 @@ namespace DataManager.Tests
                 MainApp app = StartWithComplex();
                 Import(app, c, e);
                 Assert.Empty(Messages);
+                // the import has closed both files
+                foreach (string f in new[] { c, e }) new FileStream(f, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
                 Assert.Equal(new[] { "1|" + lType }, Rows("select aID, lType from Locks"));
                 Assert.Equal(expected.Where(x => !x.StartsWith("2403")), Rows(Links));
                 Assert.Equal(new[] { Storage + "|T" }, Rows("select stName, stTemp1 from Storages"));
@@ -158,6 +160,15 @@ namespace DataManager.Tests
                 Assert.Single(Rows("select * from Storages"));
                 Assert.Single(Rows(Events));
                 Assert.Single(Rows("select * from Locks"));
+
+                // a user card that a new file lists only as a master keeps its access, as a master
+                foreach (bool ele in new[] { false, true })
+                {
+                    string model = ele ? "Elevator" : "LOCKIT", filler = ele ? "4000) FFFF/FF FF FF FF FF FF FF FF" : "100) FF FF FF FF FF FF FF FF";
+                    Import(app, MastersAndUsers(model, "G1", ele ? 4000 : 100, new string[0], new[] { (ele ? "0001) 0003/" : "001) ") + Id8[1] }, filler));
+                    Import(app, MastersAndUsers(model, "G1", ele ? 4000 : 100, new[] { "01) " + Id8[1] }, new string[0], filler));
+                }
+                Assert.Equal(new[] { "0", "0" }, Rows("select l.ullType from UserLinkLock l join Locks k on k.lID = l.lID where k.lSN = 'G1' order by k.lType"));
                 Close(app);
             });
         }
@@ -176,6 +187,12 @@ namespace DataManager.Tests
                 Import(app, shortFile);
                 Assert.Equal("ファイル形式が違います。", Messages[1]);
                 Assert.Empty(Rows(Links));
+                // a short event file saves no log, so the whole file imports on the next try
+                Import(app, E("TB", "T2", 3, 10, 59, new string[0]));
+                Assert.Equal(Messages[1], Messages[2]);
+                Assert.Empty(Rows("select * from Storages"));
+                Import(app, E("TB", "T2", 3, 1000, 59, new[] { Line(59, 6, Id5[0], 42, T, 57, "03") }));
+                Assert.Single(Rows(Events));
                 Close(app);
             });
         }
