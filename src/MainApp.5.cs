@@ -815,9 +815,13 @@ namespace DataManager
                 fs = new FileStream(filepath + "noimage.png", FileMode.Open);
             }
 
-            Bitmap bmpResult = new Bitmap(fs);
-            fs.Close();
-            return bmpResult;
+            // A bitmap read from a stream needs that stream while it is drawn, so a copy is
+            // returned and the file is closed, also when it is no picture.
+            using (fs)
+            using (Bitmap bmpRead = new Bitmap(fs))
+            {
+                return new Bitmap(bmpRead);
+            }
         }
         /// <summary>
         /// Removes the lock in wInfo.lockID together with its user links, its events and its

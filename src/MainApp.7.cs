@@ -74,8 +74,8 @@ namespace DataManager
                     ulDt = mDB.GetUll(wInfo.lockID);
                     try {
                         // A match means the slot number is already taken on this device. Reaching
-                        // the catch means it is free, or listed more than once.
-                        var ulrow = ulDt.Single(p=>p.ullTemp1 == imu_text_no.Text);
+                        // the catch means it is free.
+                        var ulrow = ulDt.First(p=>p.ullTemp1 == imu_text_no.Text);
                         MessageBox.Show( pLang[12] ); imu_text_no.Focus();
                     }
                     catch{
@@ -150,8 +150,8 @@ namespace DataManager
     //*********  权限登记入力   *********
         void imu_text_no_Leave(object sender , EventArgs e)
         {
-            // IsMatch passes if any digit occurs anywhere in the text.
-            Regex reg  =  new  Regex( @"[0-9]" ); bool b = reg.IsMatch(imu_text_no.Text);
+            // IsMatch passes only for one to nine digits, which Convert.ToInt32 below can read.
+            Regex reg  =  new  Regex( @"^[0-9]{1,9}$" ); bool b = reg.IsMatch(imu_text_no.Text);
             if (imu_text_no.Text == "") return;
             if (b == false && imu_text_no.Text != "") {
                 MessageBox.Show( pLang[0] ); imu_text_no.Text = ""; 
@@ -167,7 +167,7 @@ namespace DataManager
         }
         void imu_text_pw_Leave(object sender , EventArgs e)
         {
-            Regex reg  =  new  Regex( @"[0-9]" ); bool b = reg.IsMatch(imu_text_pw.Text);
+            Regex reg  =  new  Regex( @"^[0-9]+$" ); bool b = reg.IsMatch(imu_text_pw.Text);
             if (b == false && imu_text_pw.Text != "") 
             {  
                 MessageBox.Show( pLang[0] ); imu_text_pw.Text = "";
@@ -450,9 +450,9 @@ namespace DataManager
                     ulDt = mDB.GetUll(wInfo.lockID);
                     try
                     {
-                        // Any match means the slot is taken. No match, or more than one, falls
-                        // into the catch and offers to save.
-                        var ulrow = ulDt.Single(p=>p.ullTemp1 == exeu_text_no.Text);
+                        // Any match means the slot is taken. No match falls into the catch and
+                        // offers to save.
+                        var ulrow = ulDt.First(p=>p.ullTemp1 == exeu_text_no.Text);
                         MessageBox.Show( pLang[12] ); exeu_text_no.Focus();
                     }
                     catch{
@@ -514,7 +514,7 @@ namespace DataManager
     //*********  权限登记入力   *********
         void exeu_text_no_Leave(object sender , EventArgs e)
         {
-            Regex reg  =  new  Regex( @"[0-9]" ); bool b = reg.IsMatch(exeu_text_no.Text);
+            Regex reg  =  new  Regex( @"^[0-9]{1,9}$" ); bool b = reg.IsMatch(exeu_text_no.Text);
             if (exeu_text_no.Text == "") return;
             if (b == false && exeu_text_no.Text != "") {
                 MessageBox.Show( pLang[0] ); exeu_text_no.Text = ""; 
@@ -529,7 +529,7 @@ namespace DataManager
         }
         void exeu_text_pw_Leave(object sender , EventArgs e)
         {
-            Regex reg  =  new  Regex( @"[0-9]" ); bool b = reg.IsMatch(exeu_text_pw.Text);
+            Regex reg  =  new  Regex( @"^[0-9]+$" ); bool b = reg.IsMatch(exeu_text_pw.Text);
             if (b == false && exeu_text_pw.Text != "") 
             {  
                 MessageBox.Show( pLang[0] ); exeu_text_pw.Text = "";

@@ -520,9 +520,9 @@ namespace DataManager {
 
         // 동 텍스트 검사
         private void tru_text_Dong_Leave(object sender, EventArgs e) {
-            // The pattern is unanchored, so it only requires at least one digit anywhere. Input is
-            // already limited to digits and backspace by the KeyPress handler.
-            var regex = new Regex(@"[0-9]");
+            // The pattern takes digits only, which catches pasted text; typed input is already
+            // limited to digits and backspace by the KeyPress handler.
+            var regex = new Regex(@"^[0-9]+$");
 
             var bIsMatched = regex.IsMatch(tru_text_Dong.Text);
 
@@ -541,7 +541,7 @@ namespace DataManager {
 
         // 호 텍스트 검사
         private void tru_text_Ho_Leave(object sender, EventArgs e) {
-            var regex = new Regex(@"[0-9]");
+            var regex = new Regex(@"^[0-9]+$");
 
             var bIsMatched = regex.IsMatch(tru_text_Ho.Text);
 

@@ -218,9 +218,8 @@ namespace DataManager
         /// <param name="e"></param>
         private void eleu_text_ploor_Leave(object sender, EventArgs e)
         {
-            // This matches any string that holds at least one digit, not only all-digit strings.
-            // Text mixing letters and digits passes this check and reaches Convert.ToInt32.
-            Regex letter = new Regex("[0-9]");
+            // Only one to nine digits pass, so Convert.ToInt32 below can read the floor.
+            Regex letter = new Regex("^[0-9]{1,9}$");
             bool letterCheck = letter.IsMatch(eleu_text_ploor.Text);
             // An empty floor is allowed when leaving the box. Save rejects it later only for Sub
             // links.
@@ -770,7 +769,7 @@ namespace DataManager
 
         private void e5u_txt_dong_Leave(object sender, EventArgs e)
         {
-            Regex letter = new Regex("[0-9]");
+            Regex letter = new Regex("^[0-9]+$");
             bool letterCheck = letter.IsMatch(e5u_txt_dong.Text);
             // Typed input is already limited to digits. This catches pasted non-digit text and
             // clears it.
@@ -796,7 +795,7 @@ namespace DataManager
 
         private void e5u_txt_ho_Leave(object sender, EventArgs e)
         {
-            Regex letter = new Regex("[0-9]");
+            Regex letter = new Regex("^[0-9]+$");
             bool letterCheck = letter.IsMatch(e5u_txt_ho.Text);
             if (!letterCheck && e5u_txt_ho.Text != "")
             {
@@ -1114,9 +1113,10 @@ namespace DataManager
                     }
                     catch (Exception e1)
                     {
-                        // A failed copy, for example while the file is locked, shows the error,
-                        // but the completion message below is still shown.
+                        // A failed copy, for example while the file is locked, shows the error
+                        // instead of the completion message below.
                         MessageBox.Show(e1.Message);
+                        return;
                     }
                 }
                 else return;

@@ -29,6 +29,8 @@ namespace DataManager
             //言語ファイルの読込み。
             initTranslateS();
             initTranslateP();
+            // A language file that could not be read has already called Application.Exit.
+            if (sLang == null || pLang == null) return;
             //ダイアログの初期化
             initDlg();
             //ログイン画面の呼出し
@@ -37,6 +39,7 @@ namespace DataManager
             if (log.ShowDialog() != DialogResult.Yes)
             {
                 Application.Exit();
+                return;
             }
 
             //ワークスペースの変数初期化。
@@ -84,6 +87,7 @@ namespace DataManager
                 // Every line takes a slot, blank ones included.
                 sCounter++;
             }
+            stReader.Close();
 
             //メニュー
             this.Text = sLang[0];
@@ -473,6 +477,7 @@ namespace DataManager
                 }
                 sCounter++;
             }
+            stReader.Close();
         }
 
         void initComboMenu()
@@ -487,8 +492,9 @@ namespace DataManager
                 menu_Combo.Items.Add(apt.aName);
             }
             // Setting the index raises SelectedIndexChanged, which switches to tab 9 but loads no
-            // complex while index 0 is selected.
+            // complex while index 0 is selected, so no complex stays chosen either.
             menu_Combo.SelectedIndex = 0;
+            wInfo.aptID = 0;
 
             // Clears every device page so that no device list from a previous complex remains
             // after the combo is rebuilt.

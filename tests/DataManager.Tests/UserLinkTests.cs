@@ -195,6 +195,9 @@ namespace DataManager.Tests
                 Sql("with recursive n(i) as (select 1 union all select i + 1 from n where i < 5) insert into UserLinkLock(uID, lID, ullType) select 1000 + i, 1, '0' from n");
                 Call(app, "SelectSn");
                 TextBox floor = (TextBox)Field(app, "eleu_text_ploor");
+                floor.Text = "1a";
+                Call(app, "eleu_text_ploor_Leave", floor, EventArgs.Empty);
+                Assert.Equal("", floor.Text);
                 floor.Text = "16";
                 Call(app, "eleu_text_ploor_Leave", floor, EventArgs.Empty);
                 Assert.Equal("", floor.Text);
@@ -203,7 +206,7 @@ namespace DataManager.Tests
                 Click(app, "eleu_btn_Save");
                 Check(app, "eleu_chk_master", true);
                 Click(app, "eleu_btn_Save");
-                Assert.Equal(new[] { app.pLang[18], app.pLang[16], app.pLang[17] }, Messages);
+                Assert.Equal(new[] { app.pLang[0], app.pLang[18], app.pLang[16], app.pLang[17] }, Messages);
                 Assert.Equal(5, Rows(Links).Length);
                 Close(app);
             });
