@@ -687,16 +687,16 @@ namespace DataManager
         }
 
         /// <summary>
-        /// The load is inside the try, so a database failure also yields null, the same as no link
-        /// or a duplicate link for this user and lock pair. Callers cannot tell these cases apart.
+        /// Returns null when no link or several links join this user and lock. The load is outside
+        /// the try, so a database failure reaches the caller.
         /// </summary>
         public SBDataDataSet.UserLinkLockRow GetUll(int lid, int uid)
         {
             SBDataDataSet.UserLinkLockRow Row = null;
 
+            var temp = GetUll(lid);
             try
             {
-                var temp = GetUll(lid);
                 Row = temp.Single(p => p.uID == uid);
             }
             catch { }

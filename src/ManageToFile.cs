@@ -772,7 +772,7 @@ namespace DataManager
 						// 기존 파일 삭제
 						fi.Delete();
 					} catch(System.Exception e) {
-						sucChk = true;
+						sucChk = false;
 						MessageBox.Show(e.Message);
 						this.Close();
 					}
@@ -1364,9 +1364,9 @@ namespace DataManager
 							// 기존 파일 삭제
 							fi.Delete();
 						} catch(System.Exception e) {
-							// A failed delete is reported and the form is closed.
+							// A failed delete is reported, nothing is written and the form is closed.
 							MessageBox.Show(e.Message);
-							sucChk = true;
+							sucChk = false;
 							this.Close();
 						}
 					} else {

@@ -58,6 +58,7 @@ namespace DataManager
             SBDataDataSetTableAdapters.UsersTableAdapter uTA = new SBDataDataSetTableAdapters.UsersTableAdapter();
             userDT.AddUsersRow(newRow);
             uTA.Update(userDT);
+            SavePic();
 
             // The row is read back by IDM to learn the uID given by the database, so gridView can
             // find and select the new row through selNo.
@@ -155,9 +156,8 @@ namespace DataManager
                 DeletePic();
                 DataTable dt = main.mDB.GetUser();
                 gridView(dt);
-                // After the grid reloads, nowUno points at the first row, so a second delete
-                // without a click acts on row 0.
-                nowUno = 0;
+                // After the grid reloads no row is shown, so delete waits for the next click.
+                nowUno = -1;
             }
         }
 
@@ -339,6 +339,7 @@ namespace DataManager
             // 103 by 123 pixels is the stored size; the picture box stretches it to 128 by 154
             // when shown.
             System.Drawing.Image thumbNail = Img.GetThumbnailImage(103, 123, pic_dummy, System.IntPtr.Zero);
+            Img.Dispose();
 
             return thumbNail;
         }
@@ -364,18 +365,21 @@ namespace DataManager
                 fs = new System.IO.FileStream(ipath + "noimage.png", FileMode.Open);
             }
             
-            // The bitmap is built before the stream is closed so the file is not held open
-            // afterwards and can later be deleted or overwritten by SavePic or DeletePic.
-            Bitmap bmp = new Bitmap(fs);
-            fs.Close();
-            pictureBox1.Image = bmp;
+            // A bitmap read from a stream needs that stream while it is drawn, so a copy is shown
+            // and the file is closed, so that SavePic or DeletePic can later replace or delete it.
+            using (fs)
+            using (Bitmap bmp = new Bitmap(fs))
+            {
+                pictureBox1.Image = new Bitmap(bmp);
+            }
         }
 
         private void ManageUser_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Closing by the user only minimises the form and cancels the close, so the same
+            // instance, its idmDlg and its field state live on for reuse.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             this.WindowState = FormWindowState.Minimized;
-            // Closing only minimises the form and cancels the close, so the same instance, its
-            // idmDlg and its field state live on for reuse.
             e.Cancel = true;
         }
 

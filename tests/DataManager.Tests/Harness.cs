@@ -44,6 +44,8 @@ namespace DataManager.Tests
                 File.Copy(Path.Combine(output, f), Path.Combine(dir, f), true);
             Thread t = new Thread(() =>
             {
+                // an exception that a handler lets escape is kept here, as the program would show it
+                Application.ThreadException += (s, e) => escaped = e.Exception;
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) => AnswerOpenForms();
                 timer.Start();
@@ -70,14 +72,16 @@ namespace DataManager.Tests
             answers.Clear();
         }
 
+        static Exception escaped;
+
         public static void Ui(Action action)
         {
-            Exception error = null;
+            Exception error = escaped = null;
             using (ManualResetEventSlim done = new ManualResetEventSlim())
             {
                 queue.Add(() =>
                 {
-                    try { action(); }
+                    try { action(); if (escaped != null) throw escaped; }
                     catch (Exception ex) { error = ex; }
                     finally { done.Set(); }
                 });

@@ -13,14 +13,22 @@ namespace DataManager.Tests
     {
         static ManageUser Users(MainApp app) { return (ManageUser)Field(app, "mUser"); }
 
-        /// <summary>New, then the card ID typed into InputIDM (a click in the card-ID box), then Save.</summary>
-        static void Add(ManageUser u, string idm, string name)
+        /// <summary>New, then the card ID typed into InputIDM (a click in the card-ID box), a photo if given, then Save.</summary>
+        static void Add(ManageUser u, string idm, string name, string photo = null)
         {
             Click(u, "btn_New");
             Answer<InputIDM>(f => { Get<TextBox>(f, "text_idm").Text = idm; Get<Button>(f, "btn_ok").PerformClick(); });
             Call(u, "text_IDM_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
             Get<TextBox>(u, "text_name").Text = name;
+            if (photo != null) PickPhoto(u, photo);
             Click(u, "btn_Save");
+        }
+
+        static void PickPhoto(ManageUser u, string photo)
+        {
+            OpenFileDialog dlg = (OpenFileDialog)Field(u, "openPictureDlg");
+            dlg.FileName = photo;
+            Call(u, "openPictureDlg_FileOk", dlg, new System.ComponentModel.CancelEventArgs());
         }
 
         static void SelectRow(ManageUser u, int row)
@@ -46,17 +54,16 @@ namespace DataManager.Tests
                 Assert.Equal(FormWindowState.Normal, u.WindowState);
 
                 Add(u, "01 02 03 04 05 FF FF FF", "Kim");
-                Add(u, "11 12 13 14 15 FF FF FF", "Lee");
+                Add(u, "11 12 13 14 15 FF FF FF", "Lee", photo);
                 Assert.Equal(new[] { "01 02 03 04 05 FF FF FF|Kim", "11 12 13 14 15 FF FF FF|Lee" }, Rows("select uIDM, uName from Users"));
+                Assert.True(File.Exists(Path.Combine(Application.StartupPath, "image", "11 12 13 14 15 FF FF FFp.png")));
 
                 // edit the first and give it a photo
                 SelectRow(u, 0);
                 PictureBox pic = Get<PictureBox>(u, "pictureBox1");
                 Assert.Equal(Color.FromArgb(255, 255, 255), ((Bitmap)pic.Image).GetPixel(1, 1));
                 Get<TextBox>(u, "text_Tel").Text = "03-1234";
-                OpenFileDialog dlg = (OpenFileDialog)Field(u, "openPictureDlg");
-                dlg.FileName = photo;
-                Call(u, "openPictureDlg_FileOk", dlg, new System.ComponentModel.CancelEventArgs());
+                PickPhoto(u, photo);
                 Click(u, "btn_Save");
                 Assert.Equal("Kim|03-1234", Rows("select uName, uTel from Users where uID = 1").Single());
                 Assert.True(File.Exists(Path.Combine(Application.StartupPath, "image", "01 02 03 04 05 FF FF FFp.png")));
@@ -74,8 +81,9 @@ namespace DataManager.Tests
                 DataGridView grid = Get<DataGridView>(u, "grid_User");
                 Assert.Equal(2L, grid.CurrentRow.Cells[0].Value);
 
-                // deleting a user takes the user's links with it
+                // deleting a user takes the user's links with it; a second Delete waits for a click
                 SelectRow(u, 0);
+                Click(u, "btn_Delete");
                 Click(u, "btn_Delete");
                 Assert.Equal(app.pLang[44] + " \r\n " + app.pLang[45], Messages.Single());
                 Assert.Equal(new[] { "11 12 13 14 15 FF FF FF" }, Rows("select uIDM from Users"));

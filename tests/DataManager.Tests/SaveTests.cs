@@ -37,6 +37,13 @@ namespace DataManager.Tests
             Click(app, "saveTxtToolStripMenuItem");
         }
 
+        /// <summary>Sets or clears the immutable flag, which keeps even root from deleting or writing a file.</summary>
+        static void Chattr(string flag, params string[] files)
+        {
+            foreach (string f in files)
+                using (System.Diagnostics.Process p = System.Diagnostics.Process.Start("chattr", flag + " " + f)) p.WaitForExit();
+        }
+
         [Fact]
         public void SaveCardListAndEventLogAsCsv()
         {
@@ -54,6 +61,15 @@ namespace DataManager.Tests
                 AnswerPath();
                 Click(app, "saveCsvToolStripMenuItem");
                 Assert.Equal(new[] { app.pLang[36] }, Messages);
+                // an old file that cannot be deleted is reported, and nothing is written over it
+                string locked = NewFolder();
+                string[] old = new[] { DateTime.Now, DateTime.Now.AddMinutes(1) }.Select(d => Path.Combine(locked, "ES1_" + d.ToString("yyyyMMddHHmm") + ".csv")).ToArray();
+                foreach (string f in old) File.WriteAllText(f, "old");
+                Chattr("+i", old);
+                try { AnswerPath(locked); Click(app, "saveCsvToolStripMenuItem"); }
+                finally { Chattr("-i", old); }
+                Assert.StartsWith(app.pLang[37], Messages[Messages.Count - 2]);
+                Assert.All(old, f => Assert.Equal("old", File.ReadAllText(f)));
                 // the event side refuses a text file and writes none
                 SaveTxtOfDisplay(app, folder);
                 Assert.Equal(app.pLang[35], Messages.Last());
@@ -114,6 +130,14 @@ namespace DataManager.Tests
                 Answer<SelectTxt>(f => Get<Button>(f, "btn_dis").PerformClick());
                 Click(app, "saveTxtToolStripMenuItem");
                 Assert.Equal(app.pLang[36], Messages.Last());
+                Assert.Equal("MODEL NO : IT LOCK PASSCA", File.ReadLines(file).First());
+
+                // a file that cannot be deleted is reported and kept as it was
+                Reply = DialogResult.Yes;
+                Chattr("+i", file);
+                try { SaveTxtOfDisplay(app, folder, "btn_asca"); }
+                finally { Chattr("-i", file); }
+                Assert.StartsWith(app.pLang[37], Messages[Messages.Count - 2]);
                 Assert.Equal("MODEL NO : IT LOCK PASSCA", File.ReadLines(file).First());
                 Close(app);
             });
