@@ -816,7 +816,7 @@ namespace DataManager
             }
 
             // A bitmap read from a stream needs that stream while it is drawn, so a copy is
-            // returned and the file is closed, also when it is no picture.
+            // returned; the file is closed even when it holds no valid picture.
             using (fs)
             using (Bitmap bmpRead = new Bitmap(fs))
             {
