@@ -774,15 +774,19 @@ namespace DataManager
                 // is deleted.
                 stor.Connection.Open();
                 SQLiteCommand comm = new SQLiteCommand("begin", stor.Connection);
-                comm.ExecuteNonQuery();
-                comm.CommandText = "delete from events where stID == @stID";
-                comm.Parameters.AddWithValue("@stID", id);
-                comm.ExecuteNonQuery();
-                // The parameter is cleared so the "commit" text runs with no parameters left over.
-                comm.Parameters.Clear();
-                comm.CommandText = "commit";
-                comm.ExecuteNonQuery();
-                stor.Connection.Close();
+                try
+                {
+                    comm.ExecuteNonQuery();
+                    comm.CommandText = "delete from events where stID == @stID";
+                    comm.Parameters.AddWithValue("@stID", id);
+                    comm.ExecuteNonQuery();
+                    // The parameter is cleared so the "commit" text runs with no parameters left over.
+                    comm.Parameters.Clear();
+                    comm.CommandText = "commit";
+                    comm.ExecuteNonQuery();
+                }
+                // Closing also rolls back a transaction that a failed statement left open.
+                finally { comm.Dispose(); stor.Connection.Close(); }
 
                 // The storage row is taken from mDB and deleted through the adapter, which sends a
                 // DELETE for that row.

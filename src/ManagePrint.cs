@@ -552,6 +552,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         /// <summary>
@@ -752,6 +753,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         #endregion
@@ -950,6 +952,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         /// <summary>
@@ -1140,6 +1143,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         #endregion
@@ -1348,6 +1352,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         /// <summary>
@@ -1536,6 +1541,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         #endregion
@@ -1737,6 +1743,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         /// <summary>
@@ -1925,6 +1932,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         #endregion
@@ -2137,6 +2145,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         /// <summary>
@@ -2347,6 +2356,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
 
@@ -2561,6 +2571,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         /// <summary>
@@ -2759,6 +2770,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         #endregion
@@ -2960,6 +2972,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         /// <summary>
@@ -3147,6 +3160,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         #endregion
@@ -3358,6 +3372,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         /// <summary>
@@ -3566,6 +3581,7 @@ namespace DataManager
                 SizeF strSize = g.MeasureString("-" + curPage.ToString() + "-", m_SmallFont);
                 g.DrawString("-" + curPage.ToString() + "-", m_SmallFont, Brushes.Black, 450 - strSize.Width, 1050 + strSize.Height, strFormat);
             }
+            pen.Dispose(); strFormat.Dispose();
         }
 
         #endregion
