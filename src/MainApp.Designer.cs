@@ -3,7 +3,7 @@ namespace DataManager
     partial class MainApp
     {
         /// <summary>
-        /// 必要なデザイナー変数です。Dispose は MainApp.11.cs にあります。
+        /// 必要なデザイナー変数です。Dispose は MainApp.ColumnSort.cs にあります。
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
