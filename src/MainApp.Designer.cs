@@ -5771,7 +5771,7 @@ namespace DataManager
             this.locku_btn_Change.Click += new System.EventHandler(this.locku_btn_Change_Click);
             this.locke_btn_Change.Click += new System.EventHandler(this.locke_btn_Change_Click);
             this.tru_btn_Change.Click += new System.EventHandler(this.tru_btn_Change_Click);
-            this.tre_btn_Change.Click += new System.EventHandler(this.button65_Click);
+            this.tre_btn_Change.Click += new System.EventHandler(this.tre_btn_Change_Click);
             this.eleu_btn_Change.Click += new System.EventHandler(this.eleu_btn_Change_Click);
             this.elee_btn_Change.Click += new System.EventHandler(this.elee_btn_Change_Click);
             this.e5u_btn_change.Click += new System.EventHandler(this.e5u_btn_change_Click);
@@ -5908,7 +5908,7 @@ namespace DataManager
             this.dataBackupToolStripMenuItem.Click += new System.EventHandler(this.dataBackupToolStripMenuItem_Click);
             this.dataRestoreToolStripMenuItem.Click += new System.EventHandler(this.dataRestoreToolStripMenuItem_Click);
             this.usbPort.OnDataRecieved += new UsbLibrary.DataRecievedEventHandler(this.usbPort_OnDataRecieved);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MainApp_Load);
             this.aPTToolStripMenuItem.Click += new System.EventHandler(this.aPTToolStripMenuItem_Click);
             this.ClientToolStripMenuItem.Click += new System.EventHandler(this.ClientToolStripMenuItem_Click);
             this.tBToolStripMenuItem.Click += new System.EventHandler(this.tBToolStripMenuItem_Click);

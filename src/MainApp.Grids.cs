@@ -532,7 +532,7 @@ namespace DataManager
         {
             TR_panCon(true);
         }
-        private void button65_Click(object sender, EventArgs e)
+        private void tre_btn_Change_Click(object sender, EventArgs e)
         {
             TR_panCon(false);
         }

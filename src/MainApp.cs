@@ -24,7 +24,7 @@ namespace DataManager
             initUSB();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainApp_Load(object sender, EventArgs e)
         {
             //言語ファイルの読込み。
             initTranslateS();
