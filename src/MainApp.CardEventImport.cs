@@ -123,15 +123,15 @@ namespace DataManager
             string aa;
             // The lock is created only the first time this serial appears for the current
             // apartment with type 7.
-            if (mDB.GetLocks(wInfo.aptID, tData, 7) == null)
+            if (mDB.GetLocks(wInfo.aptID, tData, (int)enLock.E5000) == null)
             {
                 DataManager.SBDataDataSetTableAdapters.LocksTableAdapter a2 = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
                 SBDataDataSet.LocksDataTable a4 = mDB.GetLocks_E5000();
-                SBDataDataSet.LocksRow a3 = a4.NewLocksRow(); a3.aID = wInfo.aptID; a3.lSN = tData; a3.lType = 7;
+                SBDataDataSet.LocksRow a3 = a4.NewLocksRow(); a3.aID = wInfo.aptID; a3.lSN = tData; a3.lType = (int)enLock.E5000;
                 a4.AddLocksRow(a3); a2.Update(a4); a4.Dispose(); a2.Dispose();
             }
             // The lock is fetched again after the insert so its generated lID is used.
-            int a0 = (int)(mDB.GetLocks(wInfo.aptID, tData, 7).lID);
+            int a0 = (int)(mDB.GetLocks(wInfo.aptID, tData, (int)enLock.E5000).lID);
             int i4 = 0;
             // First pass only counts the used slots so hData can be sized exactly; a slot of all
             // FF bytes is empty and is skipped.

@@ -366,19 +366,19 @@ namespace DataManager
             int stid = 0;                   //스토리지 ID
 
             //LOCK ID 설정
-            if (mDB.GetLocks(wInfo.aptID, lSN, 7) == null)             //lock  locks
+            if (mDB.GetLocks(wInfo.aptID, lSN, (int)enLock.E5000) == null)             //lock  locks
             {
                 DataManager.SBDataDataSetTableAdapters.LocksTableAdapter LAd = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
                 DataManager.SBDataDataSet.LocksDataTable LckTb = mDB.GetLocks_E5000();
                 DataManager.SBDataDataSet.LocksRow LckRw = LckTb.NewLocksRow();
                 LckRw.aID = wInfo.aptID;
                 LckRw.lSN = lSN;
-                LckRw.lType = 7;
+                LckRw.lType = (int)enLock.E5000;
                 LckTb.AddLocksRow(LckRw);
                 LAd.Update(LckTb); LckTb.Dispose(); LAd.Dispose();
             }
             // The id is read back after the insert to get the generated lID.
-            lockid = (int)mDB.GetLocks(wInfo.aptID, lSN, 7).lID;          //리더기 ID
+            lockid = (int)mDB.GetLocks(wInfo.aptID, lSN, (int)enLock.E5000).lID;          //리더기 ID
 
             // 스토리지 추가
             if (mDB.GetStorage(lockid, sEname) != null) return;           //같은 리더기 내에 동일한 스토리지 충돌
@@ -471,7 +471,7 @@ namespace DataManager
             int i = 0, iCnt = tb_lst_Sn.Items.Count;
             for (; i < iCnt; i++)
                 if (tb_lst_Sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(tb_lst_Sn.Items[i].Name); wInfo.workType = 0; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(tb_lst_Sn.Items[i].Name); wInfo.workType = CommandText.Tb_Table; SelectSn(); }
         }
 
         /// <summary>
@@ -483,7 +483,7 @@ namespace DataManager
             int i = 0, iCnt = tb_lst_Sn.Items.Count;
             for (; i < iCnt; i++)
                 if (tb_lst_Sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(tb_lst_Sn.Items[i].Name); wInfo.workType = 0; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(tb_lst_Sn.Items[i].Name); wInfo.workType = CommandText.Tb_Table; SelectSn(); }
         }
 
         //LOCK IT
@@ -493,7 +493,7 @@ namespace DataManager
             int i = 0, iCnt = im_lst_sn.Items.Count;
             for (; i < iCnt; i++)
                 if (im_lst_sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(im_lst_sn.Items[i].Name); wInfo.workType = 6; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(im_lst_sn.Items[i].Name); wInfo.workType = CommandText.IM_Table; SelectSn(); }
         }
 
         private void im_lst_sn_MouseClick(object sender, MouseEventArgs e)
@@ -501,7 +501,7 @@ namespace DataManager
             int i = 0, iCnt = im_lst_sn.Items.Count;
             for (; i < iCnt; i++)
                 if (im_lst_sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(im_lst_sn.Items[i].Name); wInfo.workType = 6; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(im_lst_sn.Items[i].Name); wInfo.workType = CommandText.IM_Table; SelectSn(); }
         }
 
         //IT
@@ -511,7 +511,7 @@ namespace DataManager
             int i = 0, iCnt = it_lst_sn.Items.Count;
             for (; i < iCnt; i++)
                 if (it_lst_sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(it_lst_sn.Items[i].Name); wInfo.workType = 1; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(it_lst_sn.Items[i].Name); wInfo.workType = CommandText.IT_Table; SelectSn(); }
         }
 
         private void it_lst_sn_MouseClick(object sender, MouseEventArgs e)
@@ -519,7 +519,7 @@ namespace DataManager
             int i = 0, iCnt = it_lst_sn.Items.Count;
             for (; i < iCnt; i++)
                 if (it_lst_sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(it_lst_sn.Items[i].Name); wInfo.workType = 1; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(it_lst_sn.Items[i].Name); wInfo.workType = CommandText.IT_Table; SelectSn(); }
         }
 
         //EXE
@@ -529,7 +529,7 @@ namespace DataManager
             int i = 0, iCnt = exe_lst_sn.Items.Count;
             for (; i < iCnt; i++)
                 if (exe_lst_sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(exe_lst_sn.Items[i].Name); wInfo.workType = 2; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(exe_lst_sn.Items[i].Name); wInfo.workType = CommandText.Exe_Table; SelectSn(); }
         }
 
         private void exe_lst_sn_MouseClick(object sender, MouseEventArgs e)
@@ -537,7 +537,7 @@ namespace DataManager
             int i = 0, iCnt = exe_lst_sn.Items.Count;
             for (; i < iCnt; i++)
                 if (exe_lst_sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(exe_lst_sn.Items[i].Name); wInfo.workType = 2; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(exe_lst_sn.Items[i].Name); wInfo.workType = CommandText.Exe_Table; SelectSn(); }
         }
 
         //LOCK
@@ -547,7 +547,7 @@ namespace DataManager
             int i = 0, iCnt = lock_lst_sn.Items.Count;
             for (; i < iCnt; i++)
                 if (lock_lst_sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(lock_lst_sn.Items[i].Name); wInfo.workType = 3; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(lock_lst_sn.Items[i].Name); wInfo.workType = CommandText.Lock_Table; SelectSn(); }
         }
 
         private void lock_lst_sn_MouseClick(object sender, MouseEventArgs e)
@@ -555,7 +555,7 @@ namespace DataManager
             int i = 0, iCnt = lock_lst_sn.Items.Count;
             for (; i < iCnt; i++)
                 if (lock_lst_sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(lock_lst_sn.Items[i].Name); wInfo.workType = 3; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(lock_lst_sn.Items[i].Name); wInfo.workType = CommandText.Lock_Table; SelectSn(); }
         }
 
         //TR
@@ -565,7 +565,7 @@ namespace DataManager
             int i = 0, iCnt = tr_lst_sn.Items.Count;
             for (; i < iCnt; i++)
                 if (tr_lst_sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(tr_lst_sn.Items[i].Name); wInfo.workType = 4; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(tr_lst_sn.Items[i].Name); wInfo.workType = CommandText.TR_Table; SelectSn(); }
         }
 
         private void tr_lst_sn_MouseClick(object sender, MouseEventArgs e)
@@ -573,7 +573,7 @@ namespace DataManager
             int i = 0, iCnt = tr_lst_sn.Items.Count;
             for (; i < iCnt; i++)
                 if (tr_lst_sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(tr_lst_sn.Items[i].Name); wInfo.workType = 4; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(tr_lst_sn.Items[i].Name); wInfo.workType = CommandText.TR_Table; SelectSn(); }
         }
 
         // 유니온
@@ -583,7 +583,7 @@ namespace DataManager
             int i = 0, iCnt = ele_lst_sn.Items.Count;
             for (; i < iCnt; i++)
                 if (ele_lst_sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(ele_lst_sn.Items[i].Name); wInfo.workType = 5; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(ele_lst_sn.Items[i].Name); wInfo.workType = CommandText.Ele_Table; SelectSn(); }
         }
 
         private void ele_lst_sn_MouseClick(object sender, MouseEventArgs e)
@@ -591,7 +591,7 @@ namespace DataManager
             int i = 0, iCnt = ele_lst_sn.Items.Count;
             for (; i < iCnt; i++)
                 if (ele_lst_sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(ele_lst_sn.Items[i].Name); wInfo.workType = 5; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(ele_lst_sn.Items[i].Name); wInfo.workType = CommandText.Ele_Table; SelectSn(); }
         }
 
         // E5
@@ -601,7 +601,7 @@ namespace DataManager
             int i = 0, iCnt = e5_lst_Sn.Items.Count;
             for (; i < iCnt; i++)
                 if (e5_lst_Sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(e5_lst_Sn.Items[i].Name); wInfo.workType = 7; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(e5_lst_Sn.Items[i].Name); wInfo.workType = CommandText.E5_Table; SelectSn(); }
         }
 
         private void e5_lst_Sn_MouseClick(object sender, MouseEventArgs e)
@@ -609,7 +609,7 @@ namespace DataManager
             int i = 0, iCnt = e5_lst_Sn.Items.Count;
             for (; i < iCnt; i++)
                 if (e5_lst_Sn.Items[i].Selected)
-                { wInfo.lockID = Convert.ToInt32(e5_lst_Sn.Items[i].Name); wInfo.workType = 7; SelectSn(); }
+                { wInfo.lockID = Convert.ToInt32(e5_lst_Sn.Items[i].Name); wInfo.workType = CommandText.E5_Table; SelectSn(); }
         }
 
         //선택 처리 함수
@@ -627,7 +627,7 @@ namespace DataManager
             // the count reaches that capacity.
             switch (wInfo.workType)
             {
-                case 0:                     //TR
+                case CommandText.Tb_Table:
 
                     tb_text_cq.Text = Ull.Count.ToString() + "/ 100";             //TR 사용자 카운트
                     tb_text_eq.Text = Evt.Count.ToString();
@@ -654,7 +654,7 @@ namespace DataManager
                     tbu_pic.Image = PictureSet("A"); tbe_pic.Image = PictureSet("A"); tbNew = 0;
                     TB_GridEve(Evt); TB_GridUll(Ull, 0); TB_GridSot(Stgs); break;
 
-                case 1:                     //IT
+                case CommandText.IT_Table:
 
                     it_text_cq.Text = Ull.Count.ToString() + "/ 500";            //it 사용자 카운트
                     it_text_eq.Text = Evt.Count.ToString();
@@ -676,7 +676,7 @@ namespace DataManager
                     itu_pic.Image = PictureSet("A"); ite_pic.Image = PictureSet("A"); itNew = 0;
                     IT_GridEve(Evt); IT_GridUll(Ull, 0); IT_GridSot(Stgs); break;
 
-                case 2:                     //EXE
+                case CommandText.Exe_Table:
 
                     exe_text_cq.Text = Ull.Count.ToString() + "/ 500";            //exe 사용자 카운트
                     exe_text_eq.Text = Evt.Count.ToString();
@@ -701,7 +701,7 @@ namespace DataManager
 
                     Exe_GridEve(Evt); Exe_GridUll(Ull, 0); Exe_GridSot(Stgs); break;
 
-                case 3:                     //LOCK
+                case CommandText.Lock_Table:
                     // LOCK readers count UllType '1' (users, up to 100) and UllType '0' (masters,
                     // up to 5) separately.
                     lock_text_cq.Text = Ull.Select("UllType='1'").Count().ToString() + "/ 100";    //LOCK 사용자 카운트 & 매스터 카운트
@@ -729,7 +729,7 @@ namespace DataManager
                     lockNew = 0;
                     Lock_GridEve(Evt); Lock_GridUll(Ull, 0); Lock_GridSot(Stgs); break;
 
-                case 4:                     //TR
+                case CommandText.TR_Table:
 
                     // This TR view allows 2000 users, while the workType 0 view allows 100.
                     tr_text_cq.Text = Ull.Count.ToString() + "/ 2000";            //tr 사용자 카운트
@@ -754,7 +754,7 @@ namespace DataManager
                     tre_text_name.Text = ""; tre_text_time.Text = ""; trNew = 0;
                     TR_GridEve(Evt); TR_GridUll(Ull, 0); TR_GridSot(Stgs); break;
 
-                case 5:                     //ele
+                case CommandText.Ele_Table:
 
                     // Elevator readers count users (UllType '1', up to 4000) and masters (UllType
                     // '0', up to 5) separately.
@@ -782,7 +782,7 @@ namespace DataManager
                     elee_text_time.Text = ""; eleNew = 0;
                     Ele_GridEve(Evt); Ele_GridUll(Ull, 0); Ele_GridSot(Stgs); break;
 
-                case 6:                     //LOCK IT
+                case CommandText.IM_Table:
 
                     im_text_cq.Text = Ull.Count.ToString() + "/ 500";            //im 사용자 카운트
                     im_text_eq.Text = Evt.Count.ToString();
@@ -804,7 +804,7 @@ namespace DataManager
                     imu_pic.Image = PictureSet("A"); ime_pic.Image = PictureSet("A"); imNew = 0;
                     IM_GridEve(Evt); IM_GridUll(Ull, 0); IM_GridSot(Stgs); break;
 
-                case 7:                     //E5
+                case CommandText.E5_Table:
 
                     // E5 readers allow up to 5000 users.
                     e5_txt_cq.Text = Ull.Count.ToString() + "/ 5000";            //E5 사용자 카운트

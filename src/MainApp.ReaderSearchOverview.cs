@@ -42,7 +42,7 @@ namespace DataManager
             // workType selects the product grid. Column 10 of every user grid shows the card ID.
             switch (wInfo.workType)
             {
-                case 0: //TB
+                case CommandText.Tb_Table:
                     int tbRow = tbu_grid.Rows.Count;
                     if (tbRow > 0)
                     {
@@ -60,7 +60,7 @@ namespace DataManager
                         }
                     }
                     break;
-                case 1: //IT
+                case CommandText.IT_Table:
                     int itRow = itu_grid.Rows.Count;
                     if (itRow > 0)
                     {
@@ -75,7 +75,7 @@ namespace DataManager
                         }
                     }
                     break;
-                case 2: //Exe
+                case CommandText.Exe_Table:
                     int emRow = exeu_grid.Rows.Count;
                     if (emRow > 0)
                     {
@@ -90,7 +90,7 @@ namespace DataManager
                         }
                     }
                     break;
-                case 3: // Lock IT
+                case CommandText.Lock_Table: // Lock IT
                     int locRow = locku_grid.Rows.Count;
                     if (locRow > 0)
                     {
@@ -105,7 +105,7 @@ namespace DataManager
                         }
                     }
                     break;
-                case 4://터치리더
+                case CommandText.TR_Table://터치리더
                     int truMi = tru_grid.Rows.Count;
                     if (truMi > 0)
                     {
@@ -120,7 +120,7 @@ namespace DataManager
                         }
                     }
                     break;
-                case 5: // 엘레베이터
+                case CommandText.Ele_Table: // 엘레베이터
                     int eleRow = eleu_grid.Rows.Count;
                     if (eleRow > 0)
                     {
@@ -135,7 +135,7 @@ namespace DataManager
                         }
                     }
                     break;
-                case 6: //E/K, I/M
+                case CommandText.IM_Table: //E/K, I/M
                     int imRow = imu_grid.Rows.Count;
                     if (imRow > 0)
                     {
@@ -152,7 +152,7 @@ namespace DataManager
                     break;
 
 
-                case 7: //E5000
+                case CommandText.E5_Table: //E5000
                     int e5Row = e5u_grid.Rows.Count;
                     if (e5Row > 0)
                     {
@@ -194,7 +194,7 @@ namespace DataManager
         }
         private void MainApp_Activated(object sender, EventArgs e)
         {
-            usbStatus = 0;
+            usbStatus = (int)enUsb.usbAutoBind;
         }
         #endregion
 

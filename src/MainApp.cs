@@ -542,7 +542,7 @@ namespace DataManager
             }
             else
             {
-                MessageBox.Show(sLang[58]);
+                MessageBox.Show(sLang[(int)LangIndex.non_aptS]);
             }
         }
 
@@ -554,7 +554,7 @@ namespace DataManager
             }
             else
             {
-                MessageBox.Show(sLang[58]);
+                MessageBox.Show(sLang[(int)LangIndex.non_aptS]);
             }
         }
 
@@ -566,7 +566,7 @@ namespace DataManager
             }
             else
             {
-                MessageBox.Show(sLang[58]);
+                MessageBox.Show(sLang[(int)LangIndex.non_aptS]);
             }
         }
 
@@ -578,7 +578,7 @@ namespace DataManager
             }
             else
             {
-                MessageBox.Show(sLang[58]);
+                MessageBox.Show(sLang[(int)LangIndex.non_aptS]);
             }
         }
 
@@ -590,7 +590,7 @@ namespace DataManager
             }
             else
             {
-                MessageBox.Show(sLang[58]);
+                MessageBox.Show(sLang[(int)LangIndex.non_aptS]);
             }
         }
 
@@ -602,7 +602,7 @@ namespace DataManager
             }
             else
             {
-                MessageBox.Show(sLang[58]);
+                MessageBox.Show(sLang[(int)LangIndex.non_aptS]);
             }
 
         }
@@ -615,7 +615,7 @@ namespace DataManager
             }
             else
             {
-                MessageBox.Show(sLang[58]);
+                MessageBox.Show(sLang[(int)LangIndex.non_aptS]);
             }
         }
 
@@ -627,7 +627,7 @@ namespace DataManager
             }
             else
             {
-                MessageBox.Show(sLang[58]);
+                MessageBox.Show(sLang[(int)LangIndex.non_aptS]);
             }
         }
         private void settingToolStripMenuItem_Click(object sender, EventArgs e)
@@ -964,7 +964,7 @@ namespace DataManager
             }
             else
             {
-                MessageBox.Show(sLang[58]);
+                MessageBox.Show(sLang[(int)LangIndex.non_aptS]);
                 // Focus returns to the combo so a complex can be chosen before opening files.
                 menu_Combo.Focus();
             }

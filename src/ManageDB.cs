@@ -477,7 +477,7 @@ namespace DataManager
 
             foreach (var l in locks)
             {
-                if (l.lType == 7)
+                if (l.lType == (int)enLock.E5000)
                     temp.ImportRow(l);
             }
 
@@ -491,7 +491,7 @@ namespace DataManager
 
             foreach (var l in locks)
             {
-                if (l.lType == 7 && l.aID == aid)
+                if (l.lType == (int)enLock.E5000 && l.aID == aid)
                     temp.ImportRow(l);
             }
 

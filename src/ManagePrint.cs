@@ -121,28 +121,28 @@ namespace DataManager
             // A model number outside 0 to 7 builds nothing, and the form stays open.
             switch (workLock)
             {
-                case 0:
+                case CommandText.Tb_Table:
                     TB_cDataSet();
                     break;
-                case 1:
+                case CommandText.IT_Table:
                     IT_cDataSet();
                     break;
-                case 2:
+                case CommandText.Exe_Table:
                     EXE_cDataSet();
                     break;
-                case 3:
+                case CommandText.Lock_Table:
                     LOCK_cDataSet();
                     break;
-                case 4:
+                case CommandText.TR_Table:
                     TR_cDataSet();
                     break;
-                case 5:
+                case CommandText.Ele_Table:
                     ELE_cDataSet();
                     break;
-                case 6:
+                case CommandText.IM_Table:
                     IM_cDataSet();
                     break;
-                case 7:
+                case CommandText.E5_Table:
                     E5_cDataSet();
                     break;
             }
@@ -154,28 +154,28 @@ namespace DataManager
             // have more slots per row.
             switch (workLock)
             {
-                case 0:
+                case CommandText.Tb_Table:
                     TB_eDataSet();
                     break;
-                case 1:
+                case CommandText.IT_Table:
                     IT_eDataSet();
                     break;
-                case 2:
+                case CommandText.Exe_Table:
                     EXE_eDataSet();
                     break;
-                case 3:
+                case CommandText.Lock_Table:
                     LOCK_eDataSet();
                     break;
-                case 4:
+                case CommandText.TR_Table:
                     TR_eDataSet();
                     break;
-                case 5:
+                case CommandText.Ele_Table:
                     ELE_eDataSet();
                     break;
-                case 6:
+                case CommandText.IM_Table:
                     IM_eDataSet();
                     break;
-                case 7:
+                case CommandText.E5_Table:
                     E5_eDataSet();
                     break;
             }
@@ -200,7 +200,7 @@ namespace DataManager
             // cells into the wrong columns or past the end of a row.
             switch (workLock)
             {
-                case 0:
+                case CommandText.Tb_Table:
                     // Any workType other than 0 draws the event layout. WorkSelect likewise treats
                     // only 0 as the card list.
                     if (workType == 0)
@@ -212,7 +212,7 @@ namespace DataManager
                         TB_eDraw(g);
                     }
                     break;
-                case 1:
+                case CommandText.IT_Table:
                     if (workType == 0)
                     {
                         IT_cDraw(g);
@@ -222,7 +222,7 @@ namespace DataManager
                         IT_eDraw(g);
                     }
                     break;
-                case 2:
+                case CommandText.Exe_Table:
                     if (workType == 0)
                     {
                         EXE_cDraw(g);
@@ -232,7 +232,7 @@ namespace DataManager
                         EXE_eDraw(g);
                     }
                     break;
-                case 3:
+                case CommandText.Lock_Table:
                     if (workType == 0)
                     {
                         LOCK_cDraw(g);
@@ -242,7 +242,7 @@ namespace DataManager
                         LOCK_eDraw(g);
                     }
                     break;
-                case 4:
+                case CommandText.TR_Table:
                     if (workType == 0)
                     {
                         TR_cDraw(g);
@@ -252,7 +252,7 @@ namespace DataManager
                         TR_eDraw(g);
                     }
                     break;
-                case 5:
+                case CommandText.Ele_Table:
                     if (workType == 0)
                     {
                         ELE_cDraw(g);
@@ -262,7 +262,7 @@ namespace DataManager
                         ELE_eDraw(g);
                     }
                     break;
-                case 6:
+                case CommandText.IM_Table:
                     if (workType == 0)
                     {
                         IM_cDraw(g);
@@ -272,7 +272,7 @@ namespace DataManager
                         IM_eDraw(g);
                     }
                     break;
-                case 7:
+                case CommandText.E5_Table:
                     if (workType == 0)
                     {
                         E5_cDraw(g);

@@ -127,30 +127,30 @@ namespace DataManager
 		private void csvCardSelect() {
 			// workLock selects the lock model. Values outside 0 to 7 write nothing.
 			switch(this.workLock) {
-				case 0:	TB_cDataSet(); break;
-				case 1: IT_cDataSet(); break;
-				case 2: EXE_cDataSet(); break;
-				case 3: LOCK_cDataSet(); break;
-				case 4: TR_cDataSet(); break;
-				case 5: ELE_cDataSet(); break;
-				case 6: IM_cDataSet(); break;
+				case CommandText.Tb_Table:	TB_cDataSet(); break;
+				case CommandText.IT_Table: IT_cDataSet(); break;
+				case CommandText.Exe_Table: EXE_cDataSet(); break;
+				case CommandText.Lock_Table: LOCK_cDataSet(); break;
+				case CommandText.TR_Table: TR_cDataSet(); break;
+				case CommandText.Ele_Table: ELE_cDataSet(); break;
+				case CommandText.IM_Table: IM_cDataSet(); break;
 
-				case 7: E5_cDataSet(); break;
+				case CommandText.E5_Table: E5_cDataSet(); break;
 				default: break;
 			}
 		}
 
 		private void csvEventSelect() {
 			switch(this.workLock) {
-				case 0:	TB_eDataSet(); break;
-				case 1: IT_eDataSet(); break;
-				case 2: EXE_eDataSet(); break;
-				case 3: LOCK_eDataSet(); break;
-				case 4: TR_eDataSet(); break;
-				case 5: ELE_eDataSet(); break;
-				case 6: IM_eDataSet(); break;
+				case CommandText.Tb_Table:	TB_eDataSet(); break;
+				case CommandText.IT_Table: IT_eDataSet(); break;
+				case CommandText.Exe_Table: EXE_eDataSet(); break;
+				case CommandText.Lock_Table: LOCK_eDataSet(); break;
+				case CommandText.TR_Table: TR_eDataSet(); break;
+				case CommandText.Ele_Table: ELE_eDataSet(); break;
+				case CommandText.IM_Table: IM_eDataSet(); break;
 
-				case 7: E5_eDataSet(); break;
+				case CommandText.E5_Table: E5_eDataSet(); break;
 				default : break;
 			}
 		}
@@ -165,7 +165,7 @@ namespace DataManager
 			// fileName to the extension before this runs.
 			fileName = "C" + aRow.lSN + "_" + nowDate + fileName;
 			
-			int dt_cnt = (int)main.tbu_grid.Rows.Count;
+			int dt_cnt = main.tbu_grid.Rows.Count;
 			prn_Subject = new string[5];
 			prn_Subject[0] = main.sLang[80];
 			prn_Subject[1] = "i-Touch Slim TB";
@@ -197,7 +197,7 @@ namespace DataManager
 			SBDataDataSet.AptRow mRow					= main.mDB.GetApt(Convert.ToInt32(aRow.aID));
 			SBDataDataSet.UserLinkLockDataTable ullTable= main.mDB.GetUll(LockID);
 
-			int dt_cnt = (int)main.tbe_grid.Rows.Count;
+			int dt_cnt = main.tbe_grid.Rows.Count;
 			
 			fileName = "E" + aRow.lSN + "_" + nowDate + fileName;
 
@@ -236,7 +236,7 @@ namespace DataManager
 			SBDataDataSet.AptRow mRow					= main.mDB.GetApt(Convert.ToInt32(aRow.aID));
 			SBDataDataSet.UserLinkLockDataTable ullTable= main.mDB.GetUll(LockID);
 
-			int dt_cnt = (int)main.itu_grid.Rows.Count;
+			int dt_cnt = main.itu_grid.Rows.Count;
 			
 			fileName = "C" + aRow.lSN + "_" + nowDate + fileName;
 
@@ -269,7 +269,7 @@ namespace DataManager
 			SBDataDataSet.AptRow mRow					= main.mDB.GetApt(Convert.ToInt32(aRow.aID));
 			SBDataDataSet.UserLinkLockDataTable ullTable= main.mDB.GetUll(LockID);
 
-			int dt_cnt = (int)main.ite_grid.Rows.Count;
+			int dt_cnt = main.ite_grid.Rows.Count;
 			
 			fileName = "E" + aRow.lSN + "_" + nowDate + fileName;
 
@@ -305,7 +305,7 @@ namespace DataManager
 			SBDataDataSet.AptRow mRow					= main.mDB.GetApt(Convert.ToInt32(aRow.aID));
 			SBDataDataSet.UserLinkLockDataTable ullTable= main.mDB.GetUll(LockID);
 
-			int dt_cnt = (int)main.exeu_grid.Rows.Count;
+			int dt_cnt = main.exeu_grid.Rows.Count;
 			
 			fileName = "C" + aRow.lSN + "_" + nowDate + fileName;
 
@@ -341,7 +341,7 @@ namespace DataManager
 			SBDataDataSet.AptRow mRow					= main.mDB.GetApt(Convert.ToInt32(aRow.aID));
 			SBDataDataSet.UserLinkLockDataTable ullTable= main.mDB.GetUll(LockID);
 
-			int dt_cnt = (int)main.exee_grid.Rows.Count;
+			int dt_cnt = main.exee_grid.Rows.Count;
 			
 			fileName = "E" + aRow.lSN + "_" + nowDate + fileName;
 
@@ -377,7 +377,7 @@ namespace DataManager
 			SBDataDataSet.AptRow mRow					= main.mDB.GetApt(Convert.ToInt32(aRow.aID));
 			SBDataDataSet.UserLinkLockDataTable ullTable= main.mDB.GetUll(LockID);
 
-			int dt_cnt = (int)main.locku_grid.Rows.Count;
+			int dt_cnt = main.locku_grid.Rows.Count;
 			
 			fileName = "C" + aRow.lSN + "_" + nowDate + fileName;
 
@@ -412,7 +412,7 @@ namespace DataManager
 			SBDataDataSet.AptRow mRow					= main.mDB.GetApt(Convert.ToInt32(aRow.aID));
 			SBDataDataSet.UserLinkLockDataTable ullTable= main.mDB.GetUll(LockID);
 
-			int dt_cnt = (int)main.locke_grid.Rows.Count;
+			int dt_cnt = main.locke_grid.Rows.Count;
 			
 			fileName = "E" + aRow.lSN + "_" + nowDate + fileName;
 
@@ -447,7 +447,7 @@ namespace DataManager
 			SBDataDataSet.AptRow mRow					= main.mDB.GetApt(Convert.ToInt32(aRow.aID));
 			SBDataDataSet.UserLinkLockDataTable ullTable= main.mDB.GetUll(LockID);
 
-			int dt_cnt = (int)main.tru_grid.Rows.Count;
+			int dt_cnt = main.tru_grid.Rows.Count;
 			
 			fileName = "C" + aRow.lSN + "_" + nowDate + fileName;
 
@@ -486,7 +486,7 @@ namespace DataManager
 			SBDataDataSet.AptRow mRow					= main.mDB.GetApt(Convert.ToInt32(aRow.aID));
 			SBDataDataSet.UserLinkLockDataTable ullTable= main.mDB.GetUll(LockID);
 
-			int dt_cnt = (int)main.tre_grid.Rows.Count;
+			int dt_cnt = main.tre_grid.Rows.Count;
 			
 			fileName = "E" + aRow.lSN + "_" + nowDate + fileName;
 
@@ -527,7 +527,7 @@ namespace DataManager
 			SBDataDataSet.AptRow mRow					= main.mDB.GetApt(Convert.ToInt32(aRow.aID));
 			SBDataDataSet.UserLinkLockDataTable ullTable= main.mDB.GetUll(LockID);
 
-			int dt_cnt = (int)main.eleu_grid.Rows.Count;
+			int dt_cnt = main.eleu_grid.Rows.Count;
 
 			fileName = "C" + aRow.lSN + "_" + nowDate + fileName;
 
@@ -564,7 +564,7 @@ namespace DataManager
 			SBDataDataSet.AptRow mRow					= main.mDB.GetApt(Convert.ToInt32(aRow.aID));
 			SBDataDataSet.UserLinkLockDataTable ullTable= main.mDB.GetUll(LockID);
 
-			int dt_cnt = (int)main.elee_grid.Rows.Count;
+			int dt_cnt = main.elee_grid.Rows.Count;
 
 			fileName = "E" + aRow.lSN + "_" + nowDate + fileName;
 
@@ -602,7 +602,7 @@ namespace DataManager
 			SBDataDataSet.AptRow mRow					= main.mDB.GetApt(Convert.ToInt32(aRow.aID));
 			SBDataDataSet.UserLinkLockDataTable ullTable= main.mDB.GetUll(LockID);
 
-			int dt_cnt = (int)main.imu_grid.Rows.Count;
+			int dt_cnt = main.imu_grid.Rows.Count;
 			
 			fileName = "C" + aRow.lSN + "_" + nowDate + fileName;
 
@@ -638,7 +638,7 @@ namespace DataManager
 			SBDataDataSet.AptRow mRow					= main.mDB.GetApt(Convert.ToInt32(aRow.aID));
 			SBDataDataSet.UserLinkLockDataTable ullTable= main.mDB.GetUll(LockID);
 
-			int dt_cnt = (int)main.ime_grid.Rows.Count;
+			int dt_cnt = main.ime_grid.Rows.Count;
 			
 			fileName = "E" + aRow.lSN + "_" + nowDate + fileName;
 
@@ -676,7 +676,7 @@ namespace DataManager
 
 			fileName = "C" + aRow.lSN + "_" + nowDate + fileName;
 
-			int dt_cnt = (int)main.e5u_grid.Rows.Count;
+			int dt_cnt = main.e5u_grid.Rows.Count;
 			prn_Subject = new string[5];
 			prn_Subject[0] = main.sLang[80];
 			prn_Subject[1] = "E5000";
@@ -711,7 +711,7 @@ namespace DataManager
 			SBDataDataSet.AptRow mRow					= main.mDB.GetApt(Convert.ToInt32(aRow.aID));
 			SBDataDataSet.UserLinkLockDataTable ullTable= main.mDB.GetUll(LockID);
 
-			int dt_cnt = (int)main.e5e_grid.Rows.Count;
+			int dt_cnt = main.e5e_grid.Rows.Count;
 
 			fileName = "E" + aRow.lSN + "_" + nowDate + fileName;
 
@@ -833,8 +833,8 @@ namespace DataManager
 		/// </summary>
 		private void txtSelect(string filePath) {
 			switch(this.workLock) {
-				case 0: TB_txtOut(filePath); break;
-				case 1:
+				case CommandText.Tb_Table: TB_txtOut(filePath); break;
+				case CommandText.IT_Table:
 					SelectorASCA selectA = new SelectorASCA();
 					if (selectA.ShowDialog() == DialogResult.Yes) {
 						if (selectA.chk == "I")
@@ -844,11 +844,11 @@ namespace DataManager
 					}
 					break;
 
-				case 2: Exe_txtOut(filePath); break;
-				case 3: Lock_txtOut(filePath); break;
-				case 4:	TR_txtOut(filePath); break;
-				case 5: Ele_txtOut(filePath); break;
-				case 6:
+				case CommandText.Exe_Table: Exe_txtOut(filePath); break;
+				case CommandText.Lock_Table: Lock_txtOut(filePath); break;
+				case CommandText.TR_Table:	TR_txtOut(filePath); break;
+				case CommandText.Ele_Table: Ele_txtOut(filePath); break;
+				case CommandText.IM_Table:
 					SelectorASCA selectA2 = new SelectorASCA();
 					if (selectA2.ShowDialog() == DialogResult.Yes) {
 						if (selectA2.chk == "I")
@@ -858,7 +858,7 @@ namespace DataManager
 					}
 					break;
 
-				case 7: E5_txtOut(filePath); break;
+				case CommandText.E5_Table: E5_txtOut(filePath); break;
 				default: break;
 			}
 		}

@@ -244,7 +244,7 @@ namespace DataManager
         {
             // usbStatus 1 means the reader selects in the grid; any other value hands the IDM to
             // idmDlg.
-            if (main.usbStatus == 1)
+            if (main.usbStatus == (int)enUsb.usbOutMapping)
             {
                 int rows = grid_User.Rows.Count;
                 for (int i = 0; i < rows; i++)
@@ -387,7 +387,7 @@ namespace DataManager
         {
             // usbStatus 2 sends the next reader value to idmDlg, not to the grid; it is set back
             // to 1 when the dialog returns, whatever its result.
-            main.usbStatus = 2;
+            main.usbStatus = (int)enUsb.usbInMapping;
             idmDlg.setIDM();            
             
             if (DialogResult.Yes == idmDlg.ShowDialog())
@@ -395,13 +395,13 @@ namespace DataManager
                 text_IDM.Text = idmDlg.idm;
             }
             text_eMail.Focus();
-			main.usbStatus = 1;
+			main.usbStatus = (int)enUsb.usbOutMapping;
         }
 
 
         private void ManageUser_Activated(object sender, EventArgs e)
         {
-            main.usbStatus = 1;
+            main.usbStatus = (int)enUsb.usbOutMapping;
         }
 
         private void ManageUser_Deactivate(object sender, EventArgs e)

@@ -29,7 +29,7 @@ namespace DataManager
         {
             if (combo_Apt.SelectedIndex < 0)
             {
-                MessageBox.Show(main.sLang[58]);
+                MessageBox.Show(main.sLang[(int)LangIndex.non_aptS]);
                 return;
             }
             aptName = combo_Apt.SelectedItem.ToString();
