@@ -120,44 +120,44 @@ namespace DataManager
             sr.Close();
             // Line 1 holds the serial number from character 16 onward, and it keys the lock row.
             tData = rBuff[1].Substring(16);
-            string aa;
+            string sTmp;
             // The lock is created only the first time this serial appears for the current
             // apartment with type 7.
             if (mDB.GetLocks(wInfo.aptID, tData, (int)enLock.E5000) == null)
             {
-                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter a2 = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
-                SBDataDataSet.LocksDataTable a4 = mDB.GetLocks_E5000();
-                SBDataDataSet.LocksRow a3 = a4.NewLocksRow(); a3.aID = wInfo.aptID; a3.lSN = tData; a3.lType = (int)enLock.E5000;
-                a4.AddLocksRow(a3); a2.Update(a4); a4.Dispose(); a2.Dispose();
+                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter LAd = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
+                SBDataDataSet.LocksDataTable LckTb = mDB.GetLocks_E5000();
+                SBDataDataSet.LocksRow LckRw = LckTb.NewLocksRow(); LckRw.aID = wInfo.aptID; LckRw.lSN = tData; LckRw.lType = (int)enLock.E5000;
+                LckTb.AddLocksRow(LckRw); LAd.Update(LckTb); LckTb.Dispose(); LAd.Dispose();
             }
             // The lock is fetched again after the insert so its generated lID is used.
-            int a0 = (int)(mDB.GetLocks(wInfo.aptID, tData, (int)enLock.E5000).lID);
-            int i4 = 0;
+            int tLid = (int)(mDB.GetLocks(wInfo.aptID, tData, (int)enLock.E5000).lID);
+            int j = 0;
             // First pass only counts the used slots so hData can be sized exactly; a slot of all
             // FF bytes is empty and is skipped.
             for (int ic = 4; ic < 5004; ic++)
             {
-                aa = rBuff[ic].Substring(6);
-                if (aa != "FF FF FF FF FF FF FF FF")
+                sTmp = rBuff[ic].Substring(6);
+                if (sTmp != "FF FF FF FF FF FF FF FF")
                 {
-                    i4++;
+                    j++;
                 }
             }
-            hData = new string[i4];
-            i4 = 0;
+            hData = new string[j];
+            j = 0;
             // Second pass fills hData in file order, using the same test as the count so the two
             // never disagree.
             for (int ic = 4; ic < 5004; ic++)
             {
-                aa = rBuff[ic].Substring(6);
-                if (aa != "FF FF FF FF FF FF FF FF")
+                sTmp = rBuff[ic].Substring(6);
+                if (sTmp != "FF FF FF FF FF FF FF FF")
                 {
-                    hData[i4] = aa; i4++;
+                    hData[j] = sTmp; j++;
                 }
             }
             // Users are added before linking because E5_UllAdd looks up each uID by its id.
             UserAdd(hData);
-            E5_UllAdd(hData, a0);
+            E5_UllAdd(hData, tLid);
         }
         /// <summary>
         /// Mark and sweep over all links of the lock, whatever their type, so the lock ends up
@@ -294,20 +294,20 @@ namespace DataManager
             // The inserts go from right to left so each index still refers to the stripped text.
             // An insert at 2 first would shift the later positions.
             tData2 = tData2.Insert(6, " ").Insert(4, "-").Insert(2, "-");
-            int a0 = 0, a1 = 0, a2 = 0;
+            int lockid = 0, eventCount = 0, stid = 0;
 
             if (mDB.GetLocks(wInfo.aptID, tData, 0) == null)
             {
-                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter a4 = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
-                SBDataDataSet.LocksDataTable a5 = mDB.GetLocks_TB();
-                SBDataDataSet.LocksRow a6 = a5.NewLocksRow();
-                a6.aID = wInfo.aptID; a6.lSN = tData; a6.lType = 0;
-                a5.AddLocksRow(a6); a4.Update(a5); a5.Dispose(); a4.Dispose();
+                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter LAd = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
+                SBDataDataSet.LocksDataTable LckTb = mDB.GetLocks_TB();
+                SBDataDataSet.LocksRow LckRw = LckTb.NewLocksRow();
+                LckRw.aID = wInfo.aptID; LckRw.lSN = tData; LckRw.lType = 0;
+                LckTb.AddLocksRow(LckRw); LAd.Update(LckTb); LckTb.Dispose(); LAd.Dispose();
             }
-            a0 = (int)(mDB.GetLocks(wInfo.aptID, tData, 0).lID);
+            lockid = (int)(mDB.GetLocks(wInfo.aptID, tData, 0).lID);
             // A snapshot with the same name already stored for this lock means this file was
             // imported before, so nothing is added twice.
-            if (mDB.GetStorage(a0, tData2) != null)
+            if (mDB.GetStorage(lockid, tData2) != null)
             {
                 return;
             }
@@ -316,12 +316,12 @@ namespace DataManager
             {
                 // Characters 57 and 58 hold the event type, and "FF" there marks an unused row.
                 tData = rBuff[ic].Substring(57, 2);
-                if (tData != "FF") { a1++; }
+                if (tData != "FF") { eventCount++; }
             }
-            string[] cData = new string[a1]; 
-            string[] dData = new string[a1]; 
-            string[] hData = new string[a1];
-            a1 = 0;
+            string[] cData = new string[eventCount]; 
+            string[] dData = new string[eventCount]; 
+            string[] hData = new string[eventCount];
+            eventCount = 0;
             for (int ic = 5; ic < 1005; ic++)
             {
                 tData = rBuff[ic].Substring(57, 2);
@@ -329,25 +329,25 @@ namespace DataManager
                 {
                     // The 14-character card id is padded with " FF FF FF" to 23 characters, the
                     // same width as the ids read in full by the other layouts.
-                    cData[a1] = rBuff[ic].Substring(6, 14) + " FF FF FF";
-                    dData[a1] = tData;
+                    cData[eventCount] = rBuff[ic].Substring(6, 14) + " FF FF FF";
+                    dData[eventCount] = tData;
                     // Characters 42 to 55 hold the event time, converted for the database by
                     // EventTimeToDb.
-                    hData[a1] = EventTimeToDb(rBuff[ic].Substring(42, 14));
-                    a1++;
+                    hData[eventCount] = EventTimeToDb(rBuff[ic].Substring(42, 14));
+                    eventCount++;
                 }
             }
             // The snapshot is saved only once every row has been read, so a file that fails to
             // read leaves none behind to block the next try at the duplicate check.
-            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
+            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(lockid);
             SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
             DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
             // The new snapshot row is flagged "T" in stTemp1.
-            nRow.stName = tData2; nRow.lID = a0; nRow.stTemp1 = "T";
+            nRow.stName = tData2; nRow.lID = lockid; nRow.stTemp1 = "T";
             aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
             // The storage is read back to get its generated stID for the events.
-            a2 = (int)(mDB.GetStorage(a0, tData2).stID);
-            TB_EveAdd(a0, a2, cData, hData, dData);
+            stid = (int)(mDB.GetStorage(lockid, tData2).stID);
+            TB_EveAdd(lockid, stid, cData, hData, dData);
         }
         /// <summary>
         /// Inserts one event per id in a single transaction. time and type must be parallel to idm
@@ -401,18 +401,18 @@ namespace DataManager
             string tData3 = rBuff[3].Substring(7);
             tData3=tData3.Replace(".","").Replace("/", "");
             tData3 = tData3.Insert(6, " ").Insert(4,"-").Insert(2,"-");
-            int a0 = 0, a1 = 0, a2 = 0;
+            int lockid = 0, eventCount = 0, stid = 0;
 
             if (mDB.GetLocks(wInfo.aptID, tData2, 2) == null)
             {
-                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter a2tmp = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
-                SBDataDataSet.LocksDataTable a4 = mDB.GetLocks_Exe();
-                SBDataDataSet.LocksRow a3 = a4.NewLocksRow();
-                a3.aID = wInfo.aptID; a3.lSN = tData2; a3.lType = 2;
-                a4.AddLocksRow(a3); a2tmp.Update(a4); a4.Dispose(); a2tmp.Dispose();
+                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter LAd = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
+                SBDataDataSet.LocksDataTable LckTb = mDB.GetLocks_Exe();
+                SBDataDataSet.LocksRow LckRw = LckTb.NewLocksRow();
+                LckRw.aID = wInfo.aptID; LckRw.lSN = tData2; LckRw.lType = 2;
+                LckTb.AddLocksRow(LckRw); LAd.Update(LckTb); LckTb.Dispose(); LAd.Dispose();
             }
-            a0 = (int)(mDB.GetLocks(wInfo.aptID, tData2, 2).lID);
-            if (mDB.GetStorage(a0, tData3) != null)
+            lockid = (int)(mDB.GetLocks(wInfo.aptID, tData2, 2).lID);
+            if (mDB.GetStorage(lockid, tData3) != null)
             {
                 return;
             }
@@ -422,14 +422,14 @@ namespace DataManager
                 tData = rBuff[ic].Substring(41, 2);
                 if (tData != "FF")
                 {
-                    a1++;
+                    eventCount++;
                 }
             }
-            hData = new string[a1];
-            iData = new string[a1];
-            jData = new string[a1];
-            aData = new string[a1];
-            a1 = 0;
+            hData = new string[eventCount];
+            iData = new string[eventCount];
+            jData = new string[eventCount];
+            aData = new string[eventCount];
+            eventCount = 0;
             for (int ic = 5; ic < 2005; ic++)
             {
                 tData = rBuff[ic].Substring(41, 2);
@@ -437,23 +437,23 @@ namespace DataManager
                 {
                     // The id starts at column 11 and is padded from 14 to 23 characters like the
                     // TB ids.
-                    hData[a1] = rBuff[ic].Substring(11, 14) + " FF FF FF";
-                    iData[a1] = tData;
-                    jData[a1] = EventTimeToDb(rBuff[ic].Substring(26, 14));
+                    hData[eventCount] = rBuff[ic].Substring(11, 14) + " FF FF FF";
+                    iData[eventCount] = tData;
+                    jData[eventCount] = EventTimeToDb(rBuff[ic].Substring(26, 14));
                     // The three characters from column 7 are kept per event and stored through the
                     // @uno parameter.
-                    aData[a1] = rBuff[ic].Substring(7, 3);
-                    a1++;
+                    aData[eventCount] = rBuff[ic].Substring(7, 3);
+                    eventCount++;
                 }
             }
 
-            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
+            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(lockid);
             SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
             DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
-            nRow.stName = tData3; nRow.lID = a0; nRow.stTemp1 = "T";
+            nRow.stName = tData3; nRow.lID = lockid; nRow.stTemp1 = "T";
             aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
-            a2 = (int)(mDB.GetStorage(a0, tData3).stID);
-            EXE_EveAdd(a0, a2, hData, jData, iData, aData);
+            stid = (int)(mDB.GetStorage(lockid, tData3).stID);
+            EXE_EveAdd(lockid, stid, hData, jData, iData, aData);
         }
         private void EXE8_eFileAdd(string fPath)
         {
@@ -474,18 +474,18 @@ namespace DataManager
             string tData3 = rBuff[3].Substring(7);
             tData3 = tData3.Replace(".", "").Replace("/", "");
             tData3 = tData3.Insert(6, " ").Insert(4, "-").Insert(2, "-");
-            int a0 = 0, a1 = 0, a2 = 0;
+            int lockid = 0, eventCount = 0, stid = 0;
 
             if (mDB.GetLocks(wInfo.aptID, tData2, 2) == null)
             {
-                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter a2tmp = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
-                SBDataDataSet.LocksDataTable a4 = mDB.GetLocks_Exe();
-                SBDataDataSet.LocksRow a3 = a4.NewLocksRow();
-                a3.aID = wInfo.aptID; a3.lSN = tData2; a3.lType = 2;
-                a4.AddLocksRow(a3); a2tmp.Update(a4); a4.Dispose(); a2tmp.Dispose();
+                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter LAd = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
+                SBDataDataSet.LocksDataTable LckTb = mDB.GetLocks_Exe();
+                SBDataDataSet.LocksRow LckRw = LckTb.NewLocksRow();
+                LckRw.aID = wInfo.aptID; LckRw.lSN = tData2; LckRw.lType = 2;
+                LckTb.AddLocksRow(LckRw); LAd.Update(LckTb); LckTb.Dispose(); LAd.Dispose();
             }
-            a0 = (int)(mDB.GetLocks(wInfo.aptID, tData2, 2).lID);
-            if (mDB.GetStorage(a0, tData3) != null)
+            lockid = (int)(mDB.GetLocks(wInfo.aptID, tData2, 2).lID);
+            if (mDB.GetStorage(lockid, tData3) != null)
             {
                 return;
             }
@@ -494,35 +494,35 @@ namespace DataManager
                 tData = rBuff[ic].Substring(50, 2);
                 if (tData != "FF")
                 {
-                    a1++;
+                    eventCount++;
                 }
             }
-            hData = new string[a1];
-            iData = new string[a1];
-            jData = new string[a1];
-            aData = new string[a1];
-            a1 = 0;
+            hData = new string[eventCount];
+            iData = new string[eventCount];
+            jData = new string[eventCount];
+            aData = new string[eventCount];
+            eventCount = 0;
             for (int ic = 5; ic < 1005; ic++)
             {
                 tData = rBuff[ic].Substring(50, 2);
                 if (tData != "FF")
                 {
                     // This layout carries the full 23-character id, so no padding is added.
-                    hData[a1] = rBuff[ic].Substring(11, 23);
-                    iData[a1] = tData;
-                    jData[a1] = EventTimeToDb(rBuff[ic].Substring(35, 14));
-                    aData[a1] = rBuff[ic].Substring(7, 3);
-                    a1++;
+                    hData[eventCount] = rBuff[ic].Substring(11, 23);
+                    iData[eventCount] = tData;
+                    jData[eventCount] = EventTimeToDb(rBuff[ic].Substring(35, 14));
+                    aData[eventCount] = rBuff[ic].Substring(7, 3);
+                    eventCount++;
                 }
             }
 
-            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
+            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(lockid);
             SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
             DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
-            nRow.stName = tData3; nRow.lID = a0; nRow.stTemp1 = "T";
+            nRow.stName = tData3; nRow.lID = lockid; nRow.stTemp1 = "T";
             aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
-            a2 = (int)(mDB.GetStorage(a0, tData3).stID);
-            EXE_EveAdd(a0, a2, hData, jData, iData, aData);
+            stid = (int)(mDB.GetStorage(lockid, tData3).stID);
+            EXE_EveAdd(lockid, stid, hData, jData, iData, aData);
         }
         /// <summary>
         /// Like TB_EveAdd but also stores uno. All four arrays are read by the same index.
@@ -574,18 +574,18 @@ namespace DataManager
             string tData3 = rBuff[3].Substring(7);
             tData3=tData3.Replace(".","").Replace("/", "");
             tData3 = tData3.Insert(6, " ").Insert(4,"-").Insert(2,"-");
-            int a0 = 0, a1 = 0, a2 = 0;
+            int lockid = 0, eventCount = 0, stid = 0;
 
             if (mDB.GetLocks(wInfo.aptID, tData2, 1) == null)
             {
-                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter a4 = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
-                SBDataDataSet.LocksDataTable a5 = mDB.GetLocks_IT();
-                SBDataDataSet.LocksRow a6 = a5.NewLocksRow();
-                a6.aID = wInfo.aptID; a6.lSN = tData2; a6.lType = 1;
-                a5.AddLocksRow(a6); a4.Update(a5); a5.Dispose(); a4.Dispose();
+                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter LAd = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
+                SBDataDataSet.LocksDataTable LckTb = mDB.GetLocks_IT();
+                SBDataDataSet.LocksRow LckRw = LckTb.NewLocksRow();
+                LckRw.aID = wInfo.aptID; LckRw.lSN = tData2; LckRw.lType = 1;
+                LckTb.AddLocksRow(LckRw); LAd.Update(LckTb); LckTb.Dispose(); LAd.Dispose();
             }
-            a0 = (int)(mDB.GetLocks(wInfo.aptID, tData2, 1).lID);
-            if (mDB.GetStorage(a0, tData3) != null)
+            lockid = (int)(mDB.GetLocks(wInfo.aptID, tData2, 1).lID);
+            if (mDB.GetStorage(lockid, tData3) != null)
             {
                 return;
             }
@@ -593,31 +593,31 @@ namespace DataManager
             for (int ic = 5; ic < 2005; ic++)
             {
                 tData = rBuff[ic].Substring(57, 2);
-                if (tData != "FF") { a1++; }
+                if (tData != "FF") { eventCount++; }
             }
-            hData = new string[a1];
-            iData = new string[a1];
-            jData = new string[a1];
-            a1 = 0;
+            hData = new string[eventCount];
+            iData = new string[eventCount];
+            jData = new string[eventCount];
+            eventCount = 0;
             for (int ic = 5; ic < 2005; ic++)
             {
                 tData = rBuff[ic].Substring(57, 2);
                 if (tData != "FF")
                 {
                     // The full 23-character id is taken from column 6.
-                    hData[a1] = rBuff[ic].Substring(6, 23);
-                    iData[a1] = tData;
-                    jData[a1] = EventTimeToDb(rBuff[ic].Substring(42, 14));
-                    a1++;
+                    hData[eventCount] = rBuff[ic].Substring(6, 23);
+                    iData[eventCount] = tData;
+                    jData[eventCount] = EventTimeToDb(rBuff[ic].Substring(42, 14));
+                    eventCount++;
                 }
             }
-            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
+            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(lockid);
             SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
             DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
-            nRow.stName = tData3; nRow.lID = a0; nRow.stTemp1 = "T";
+            nRow.stName = tData3; nRow.lID = lockid; nRow.stTemp1 = "T";
             aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
-            a2 = (int)(mDB.GetStorage(a0, tData3).stID);
-            IT_EveAdd(a0, a2, hData, jData, iData);
+            stid = (int)(mDB.GetStorage(lockid, tData3).stID);
+            IT_EveAdd(lockid, stid, hData, jData, iData);
         }
         private void IT_EveAdd(int lid, int stid, string[] idm, string[] time, string[] type)
         {
@@ -665,18 +665,18 @@ namespace DataManager
             string tData3 = rBuff[3].Substring(7);
             tData3 = tData3.Replace(".", "").Replace("/", "");
             tData3 = tData3.Insert(6, " ").Insert(4, "-").Insert(2, "-");
-            int a0 = 0, a1 = 0, a2 = 0;
+            int lockid = 0, eventCount = 0, stid = 0;
 
             if (mDB.GetLocks(wInfo.aptID, tData2, 6) == null)
             {
-                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter a2tmp = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
-                SBDataDataSet.LocksDataTable a4 = mDB.GetLocks_IM();
-                SBDataDataSet.LocksRow a3 = a4.NewLocksRow();
-                a3.aID = wInfo.aptID; a3.lSN = tData2; a3.lType = 6;
-                a4.AddLocksRow(a3); a2tmp.Update(a4); a4.Dispose(); a2tmp.Dispose();
+                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter LAd = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
+                SBDataDataSet.LocksDataTable LckTb = mDB.GetLocks_IM();
+                SBDataDataSet.LocksRow LckRw = LckTb.NewLocksRow();
+                LckRw.aID = wInfo.aptID; LckRw.lSN = tData2; LckRw.lType = 6;
+                LckTb.AddLocksRow(LckRw); LAd.Update(LckTb); LckTb.Dispose(); LAd.Dispose();
             }
-            a0 = (int)(mDB.GetLocks(wInfo.aptID, tData2, 6).lID);
-            if (mDB.GetStorage(a0, tData3) != null)
+            lockid = (int)(mDB.GetLocks(wInfo.aptID, tData2, 6).lID);
+            if (mDB.GetStorage(lockid, tData3) != null)
             {
                 return;
             }
@@ -685,34 +685,34 @@ namespace DataManager
                 tData = rBuff[ic].Substring(50, 2);
                 if (tData != "FF")
                 {
-                    a1++;
+                    eventCount++;
                 }
             }
-            hData = new string[a1];
-            iData = new string[a1];
-            jData = new string[a1];
-            aData = new string[a1];
-            a1 = 0;
+            hData = new string[eventCount];
+            iData = new string[eventCount];
+            jData = new string[eventCount];
+            aData = new string[eventCount];
+            eventCount = 0;
             for (int ic = 5; ic < 2005; ic++)
             {
                 tData = rBuff[ic].Substring(50, 2);
                 if (tData != "FF")
                 {
-                    hData[a1] = rBuff[ic].Substring(11, 23);
-                    iData[a1] = tData;
-                    jData[a1] = EventTimeToDb(rBuff[ic].Substring(35, 14));
-                    aData[a1] = rBuff[ic].Substring(7, 3);
-                    a1++;
+                    hData[eventCount] = rBuff[ic].Substring(11, 23);
+                    iData[eventCount] = tData;
+                    jData[eventCount] = EventTimeToDb(rBuff[ic].Substring(35, 14));
+                    aData[eventCount] = rBuff[ic].Substring(7, 3);
+                    eventCount++;
                 }
             }
             
-            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
+            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(lockid);
             SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
             DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
-            nRow.stName = tData3; nRow.lID = a0; nRow.stTemp1 = "T";
+            nRow.stName = tData3; nRow.lID = lockid; nRow.stTemp1 = "T";
             aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
-            a2 = (int)(mDB.GetStorage(a0, tData3).stID);
-            IM_EveAdd(a0, a2, hData, jData, iData, aData);
+            stid = (int)(mDB.GetStorage(lockid, tData3).stID);
+            IM_EveAdd(lockid, stid, hData, jData, iData, aData);
         }
         private void IM_EveAdd(int lid, int stid, string[] idm, string[] time, string[] type, string[] uno)
         {
@@ -763,18 +763,18 @@ namespace DataManager
             string tData2 = rBuff[3].Substring(7);
             tData2=tData2.Replace(".","").Replace("/", "");
             tData2 = tData2.Insert(6, " ").Insert(4,"-").Insert(2,"-");
-            int a0 = 0, a1 = 0, a2 = 0;
+            int lockid = 0, eventCount = 0, stid = 0;
 
             if (mDB.GetLocks(wInfo.aptID, tData3, 4) == null)
             {
-                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter a2tmp = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
-                SBDataDataSet.LocksDataTable a4 = mDB.GetLocks_TR();
-                SBDataDataSet.LocksRow a3 = a4.NewLocksRow();
-                a3.aID = wInfo.aptID; a3.lSN = tData3; a3.lType = 4;
-                a4.AddLocksRow(a3); a2tmp.Update(a4); a4.Dispose(); a2tmp.Dispose();
+                DataManager.SBDataDataSetTableAdapters.LocksTableAdapter LAd = new DataManager.SBDataDataSetTableAdapters.LocksTableAdapter();
+                SBDataDataSet.LocksDataTable LckTb = mDB.GetLocks_TR();
+                SBDataDataSet.LocksRow LckRw = LckTb.NewLocksRow();
+                LckRw.aID = wInfo.aptID; LckRw.lSN = tData3; LckRw.lType = 4;
+                LckTb.AddLocksRow(LckRw); LAd.Update(LckTb); LckTb.Dispose(); LAd.Dispose();
             }
-            a0 = (int)(mDB.GetLocks(wInfo.aptID, tData3, 4).lID);
-            if (mDB.GetStorage(a0, tData2) != null)
+            lockid = (int)(mDB.GetLocks(wInfo.aptID, tData3, 4).lID);
+            if (mDB.GetStorage(lockid, tData2) != null)
             {
                 return;
             }
@@ -784,16 +784,16 @@ namespace DataManager
                 tData = rBuff[ic].Substring(45, 2);
                 if (tData != "FF")
                 {
-                    a1++;
+                    eventCount++;
                 }
             }
-            hData = new string[a1];
-            iData = new string[a1];
-            jData = new string[a1];
-            kData = new string[a1];
+            hData = new string[eventCount];
+            iData = new string[eventCount];
+            jData = new string[eventCount];
+            kData = new string[eventCount];
             string tInitial, tInitial2;
-            aData = new string[a1];
-            a1 = 0;
+            aData = new string[eventCount];
+            eventCount = 0;
             for (int ic = 5; ic < 2505; ic++)
             {
                 // Both extra fields are read before the FF check; they are used only when the row
@@ -803,25 +803,25 @@ namespace DataManager
                 tData = rBuff[ic].Substring(45, 2);
                 if (tData != "FF")
                 {
-hData[a1] = rBuff[ic].Substring(6, 14) + " FF FF FF";
-                    iData[a1] = tData;
-                    jData[a1] = EventTimeToDb(rBuff[ic].Substring(30, 14));
+hData[eventCount] = rBuff[ic].Substring(6, 14) + " FF FF FF";
+                    iData[eventCount] = tData;
+                    jData[eventCount] = EventTimeToDb(rBuff[ic].Substring(30, 14));
                     // An all-F field means no value and is stored as an empty string.
                     if (tInitial == "FF") { tInitial = ""; }
                     if (tInitial2 == "FFFFF") { tInitial2 = ""; }
-                    aData[a1] = tInitial;
-                    kData[a1] = tInitial2;
-                    a1++;
+                    aData[eventCount] = tInitial;
+                    kData[eventCount] = tInitial2;
+                    eventCount++;
                 }
             }
 
-            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(a0);
+            SBDataDataSet.StoragesDataTable aDB = mDB.GetStorage(lockid);
             SBDataDataSet.StoragesRow nRow = aDB.NewStoragesRow();
             DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter aAdp = new DataManager.SBDataDataSetTableAdapters.StoragesTableAdapter();
-            nRow.stName = tData2; nRow.lID = a0; nRow.stTemp1 = "T";
+            nRow.stName = tData2; nRow.lID = lockid; nRow.stTemp1 = "T";
             aDB.AddStoragesRow(nRow); aAdp.Update(aDB);
-            a2 = (int)(mDB.GetStorage(a0, tData2).stID);
-            TR_EveAdd(a0, a2, hData, jData, iData, aData, kData);
+            stid = (int)(mDB.GetStorage(lockid, tData2).stID);
+            TR_EveAdd(lockid, stid, hData, jData, iData, aData, kData);
 
         }
         #endregion
