@@ -1218,9 +1218,7 @@ namespace DataManager
         /// </summary>
         public void setSortGrid(DataGridView sGrid)
         {
-            DateTime myTicks = DateTime.Now;
-            long timeSta;
-            timeSta = myTicks.Ticks;
+            long timeSta = DateTime.Now.Ticks;
 
             // The table is loaded fresh for the current lock, and the sort is baked into a new
             // DataTable through DefaultView.ToTable so the grid binds already-ordered rows.
@@ -1241,8 +1239,7 @@ namespace DataManager
 
             sGrid.DataSource = dt;
 
-            long timeEnd;
-            timeEnd = DateTime.Now.Ticks;
+            long timeEnd = DateTime.Now.Ticks;
             // Ticks are 100-nanosecond units, so dividing by 10,000,000 gives seconds; for example
             // a difference of 2,500,000 ticks prints 0.25 sec.
             Console.WriteLine("TB u 바인딩 :{0} sec", ((timeEnd - timeSta) / 10000000.0));
